@@ -1,0 +1,1094 @@
+namespace AxXElvimexCamLib
+{
+    using System;
+    using System.Windows.Forms;
+    using System.Runtime.CompilerServices;
+
+    public partial class AxXElvimexCam : AxHost
+    {
+        /// <summary>
+        /// Each public event forwards add and remove to a private delegate field, so every
+        /// subscription is combined into that one field. The accessors carry
+        /// MethodImplOptions.Synchronized, which locks on this instance while the delegate is
+        /// combined or removed. That lock stops two threads that subscribe at the same moment from
+        /// losing one of the handlers.
+        /// </summary>
+        public event System.EventHandler IMG1ShutterSpeedChanged
+        {
+            // Synchronized on an instance member locks the control object itself. Any other code
+            // that locks this same control will contend with every subscription and unsubscription
+            // on the wrapper.
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                // Delegate += produces a new combined delegate rather than mutating the old one.
+                // Code that copied the field before raising the event keeps its earlier snapshot.
+                this.am += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                // Removing a handler that was never added is a no-op. If the same handler was
+                // added twice, one -= removes only the last copy, so that handler is still invoked
+                // once afterwards.
+                this.am -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1ProgrammableExposureChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.an += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.an -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1TriggerModeChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.ao += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.ao -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1SmearlessChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.ap += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.ap -= value;
+            }
+        }
+
+        public event System.EventHandler IMG1TriggerPolarityChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.aq += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.aq -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1TriggerInputChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.ar += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.ar -= value;
+            }
+        }
+
+        /// <summary>
+        /// The IMG1 events don't all use consecutive fields, because the jump from ar to at skips
+        /// as. The backing field for each event must be read from its accessors and not inferred
+        /// from the naming pattern.
+        /// </summary>
+        public event System.EventHandler IMG1ScanningFormatChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.at += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.at -= value;
+            }
+        }
+
+        public event System.EventHandler IMG1OutputSelectChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.au += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.au -= value;
+            }
+        }
+
+        public event System.EventHandler IMG1WhiteBalanceModeChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.av += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.av -= value;
+            }
+        }
+
+        public event System.EventHandler IMG1GainMasterChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.aw += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.aw -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1GainRedChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.ax += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.ax -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1GainBlueChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.ay += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.ay -= value;
+            }
+        }
+
+        public event System.EventHandler IMG1AWBAreaChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.az += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.az -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1SetupLevelGreenChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.ba += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.ba -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1SetupLevelRedChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bb += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bb -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1SetupLevelBlueChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bc += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bc -= value;
+            }
+        }
+
+        public event System.EventHandler IMG1SetupLevelYChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bd += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bd -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1AGCSelectChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.be += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.be -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1AGCReferenceChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bf += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bf -= value;
+            }
+        }
+
+        public event System.EventHandler IMG1KneeModeChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bg += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bg -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1KneeSlopeGreenChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bh += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bh -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1KneeSlopeRedChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bi += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bi -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1KneeSlopeBlueChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bj += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bj -= value;
+            }
+        }
+
+        public event System.EventHandler IMG1KneeSlopeYChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bk += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bk -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1KneePointGreenChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bl += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bl -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1KneePointRedChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bm += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bm -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1KneePointBlueChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bn += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bn -= value;
+            }
+        }
+
+        public event System.EventHandler IMG1KneePointYChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bo += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bo -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1ShadingCorrectionModeChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bp += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bp -= value;
+            }
+        }
+
+        public event System.EventHandler IMG1ProcessBypassChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bq += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bq -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1RCTFVALTypeChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.br += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.br -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG1CenterMarkerChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bs += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bs -= value;
+            }
+        }
+        
+        /// <summary>
+        /// The IMG2 events from here on use a separate set of fields from the IMG1 events.
+        /// Subscribing to an IMG1 event never receives notifications for the second imager, and the
+        /// reverse is also true.
+        /// </summary>
+        public event System.EventHandler IMG2ImagerTypeChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bt += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bt -= value;
+            }
+        }
+
+        public event System.EventHandler IMG2ShutterModeChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bu += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bu -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG2ShutterSpeedChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bv += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bv -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG2ProgrammableExposureChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bw += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bw -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG2TriggerModeChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bx += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bx -= value;
+            }
+        }
+        
+        /// <summary>
+        /// The IMG2 smearless event uses bz, so by is skipped in the sequence. Any change to the
+        /// wiring here has to keep the field names exactly as they appear in the accessors.
+        /// </summary>
+        public event System.EventHandler IMG2SmearlessChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.bz += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.bz -= value;
+            }
+        }
+
+        public event System.EventHandler IMG2TriggerPolarityChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.ca += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.ca -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG2TriggerInputChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.cb += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.cb -= value;
+            }
+        }
+
+        public event System.EventHandler IMG2ScanningFormatChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.cc += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.cc -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG2OutputSelectChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.cd += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.cd -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG2WhiteBalanceModeChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.ce += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.ce -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG2GainMasterChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.cf += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.cf -= value;
+            }
+        }
+
+        public event System.EventHandler IMG2GainRedChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.cg += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.cg -= value;
+            }
+        }
+        
+        public event System.EventHandler IMG2GainBlueChanged
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                this.ch += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                this.ch -= value;
+            }
+        }
+        /// <summary>
+        /// Every wrapper method below first checks that the underlying ActiveX instance exists.
+        /// Calling one before the control's handle is created, or after it is disposed, throws
+        /// InvalidActiveXStateException instead of a null reference error. The exception carries
+        /// the method name and MethodInvoke so the caller can tell which call failed. Note the
+        /// spelling Shding in this method name; callers must use the name exactly as declared.
+        /// </summary>
+        public virtual int AskIMG2ShdingCorrectionResultRange(int nMinMax)
+        {
+            if ((this.ocx == null))
+            {
+                // The string passed here must match the method name so the exception reports the
+                // member that was invoked. Keep the two in step if a method is renamed.
+                throw new AxHost.InvalidActiveXStateException("AskIMG2ShdingCorrectionResultRange", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            // The nMinMax argument is forwarded unchanged to the control. The wrapper does not
+            // check it, so an unexpected selector value is left for the control to handle.
+            int retVal = this.ocx.AskIMG2ShdingCorrectionResultRange(nMinMax);
+            return retVal;
+        }
+        
+        /// <summary>
+        /// This pairs with the range query above. A caller normally asks for the range first, then
+        /// requests a label for each index inside it. The wrapper does no bounds checking on
+        /// nIndex.
+        /// </summary>
+        public virtual string AskIMG2ShadingCorrectionResultString(int nIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskIMG2ShadingCorrectionResultString", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string retVal = this.ocx.AskIMG2ShadingCorrectionResultString(nIndex);
+            return retVal;
+        }
+        
+        /// <summary>
+        /// This runs a one-push white balance on the second imager. The control writes the outcome
+        /// code into pnResult through the ref parameter, separately from the int returned here.
+        /// Read both values. nShowResultMessage is passed straight through to the control.
+        /// </summary>
+        public virtual int DoIMG2OnePushAWB(ref int pnResult, int nShowResultMessage)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("DoIMG2OnePushAWB", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            // Because pnResult is passed by ref, the caller's variable is overwritten by the
+            // control. Initialising it beforehand is only needed to satisfy C# definite assignment
+            // rules.
+            int retVal = this.ocx.DoIMG2OnePushAWB(ref pnResult, nShowResultMessage);
+            return retVal;
+        }
+        
+        /// <summary>
+        /// This runs shading correction on the second imager. It follows the same convention as the
+        /// white balance call: an outcome code comes back in pnResult and a status value is
+        /// returned. The result labels come from AskIMG2ShadingCorrectionResultString.
+        /// </summary>
+        public virtual int DoIMG2ShadingCorrection(ref int pnResult, int nShowResultMessage)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("DoIMG2ShadingCorrection", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.DoIMG2ShadingCorrection(ref pnResult, nShowResultMessage);
+            return retVal;
+        }
+        
+        public virtual int AskIMG2ProcessBypassRange(int nMinMax)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskIMG2ProcessBypassRange", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.AskIMG2ProcessBypassRange(nMinMax);
+            return retVal;
+        }
+        
+        public virtual string AskIMG2ProcessBypassString(int nIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskIMG2ProcessBypassString", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string retVal = this.ocx.AskIMG2ProcessBypassString(nIndex);
+            return retVal;
+        }
+        
+        /// <summary>
+        /// This method shares the nMinMax parameter name with the range queries but returns an
+        /// index instead. It is passed through to the control unchanged like the others.
+        /// </summary>
+        public virtual int AskIMG2ProcessBypassIndex(int nMinMax)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskIMG2ProcessBypassIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.AskIMG2ProcessBypassIndex(nMinMax);
+            return retVal;
+        }
+        
+        /// <summary>
+        /// The Range and String pairs from here on (RCTFVAL type, center marker, vertical binning,
+        /// AYB area, AYB result, comm class, comm port) all follow the same protocol. Call Range to
+        /// get the bounds, then call String once for each index to get a display label.
+        /// </summary>
+        public virtual int AskIMG2RCTFVALTypeRange(int nMinMax)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskIMG2RCTFVALTypeRange", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.AskIMG2RCTFVALTypeRange(nMinMax);
+            return retVal;
+        }
+        
+        public virtual string AskIMG2RCTFVALTypeString(int nIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskIMG2RCTFVALTypeString", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string retVal = this.ocx.AskIMG2RCTFVALTypeString(nIndex);
+            return retVal;
+        }
+        
+        public virtual int AskIMG2CenterMarkerRange(int nMinMax)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskIMG2CenterMarkerRange", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.AskIMG2CenterMarkerRange(nMinMax);
+            return retVal;
+        }
+        
+        public virtual string AskIMG2CenterMarkerString(int nIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskIMG2CenterMarkerString", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string retVal = this.ocx.AskIMG2CenterMarkerString(nIndex);
+            return retVal;
+        }
+        
+        public virtual int AskVBinningRange(int nMinMax)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskVBinningRange", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.AskVBinningRange(nMinMax);
+            return retVal;
+        }
+        
+        public virtual string AskVBinningString(int nIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskVBinningString", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string retVal = this.ocx.AskVBinningString(nIndex);
+            return retVal;
+        }
+        
+        public virtual int AskAYBAreaRange(int nMinMax)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskAYBAreaRange", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.AskAYBAreaRange(nMinMax);
+            return retVal;
+        }
+        
+        public virtual string AskAYBAreaString(int nIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskAYBAreaString", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string retVal = this.ocx.AskAYBAreaString(nIndex);
+            return retVal;
+        }
+        
+        public virtual int AskOnePushAYBResultRange(int nMinMax)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskOnePushAYBResultRange", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.AskOnePushAYBResultRange(nMinMax);
+            return retVal;
+        }
+        
+        public virtual string AskOnePushAYBResultString(int nIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskOnePushAYBResultString", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string retVal = this.ocx.AskOnePushAYBResultString(nIndex);
+            return retVal;
+        }
+        
+        /// <summary>
+        /// This runs one-push AYB calibration. It is not tied to one imager. Its result code comes
+        /// back in pnResult, and the labels for that code come from AskOnePushAYBResultString.
+        /// </summary>
+        public virtual int DoOnePushAYB(ref int pnResult, int nShowResultMessage)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("DoOnePushAYB", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.DoOnePushAYB(ref pnResult, nShowResultMessage);
+            return retVal;
+        }
+        
+        public virtual bool IsSameImager()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("IsSameImager", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool retVal = this.ocx.IsSameImager();
+            return retVal;
+        }
+        
+        /// <summary>
+        /// nImager picks which imager is queried. The wrapper passes it through unchanged, so the
+        /// numbering convention is whatever the control expects.
+        /// </summary>
+        public virtual bool IsColorImager(int nImager)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("IsColorImager", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            bool retVal = this.ocx.IsColorImager(nImager);
+            return retVal;
+        }
+        
+        public virtual int ReadCurrentEEPROMArea()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ReadCurrentEEPROMArea", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.ReadCurrentEEPROMArea();
+            return retVal;
+        }
+        
+        public virtual string ReadCurrentEEPROMAreaString()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ReadCurrentEEPROMAreaString", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string retVal = this.ocx.ReadCurrentEEPROMAreaString();
+            return retVal;
+        }
+        
+        /// <summary>
+        /// LoadSettings and StoreSettings take no file name, so the storage location is decided by
+        /// the control. The file based variants below take an explicit path instead.
+        /// </summary>
+        public virtual int LoadSettings()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("LoadSettings", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.LoadSettings();
+            return retVal;
+        }
+        
+        public virtual int StoreSettings()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("StoreSettings", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.StoreSettings();
+            return retVal;
+        }
+        
+        /// <summary>
+        /// This reads every setting from the camera. Setting events raised during the read arrive
+        /// through the delegates above on whatever thread the control uses.
+        /// </summary>
+        public virtual int ReadAllFromCamera()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ReadAllFromCamera", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.ReadAllFromCamera();
+            return retVal;
+        }
+        
+        public virtual int WriteAllToCamera()
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("WriteAllToCamera", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.WriteAllToCamera();
+            return retVal;
+        }
+        
+        /// <summary>
+        /// bstrFileName is marshalled to the control as a BSTR. The wrapper does not validate the
+        /// path or catch errors, so any failure surfaces through the returned code or a COM
+        /// exception.
+        /// </summary>
+        public virtual int ReadAllFromFile(string bstrFileName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("ReadAllFromFile", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.ReadAllFromFile(bstrFileName);
+            return retVal;
+        }
+        
+        public virtual int WriteAllToFile(string bstrFileName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("WriteAllToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.WriteAllToFile(bstrFileName);
+            return retVal;
+        }
+        
+        /// <summary>
+        /// This differs from WriteAllToFile in its source: the name says it writes data taken from
+        /// the camera. Both return the control's status code unchanged.
+        /// </summary>
+        public virtual int WriteCameraDataToFile(string bstrFileName)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("WriteCameraDataToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.WriteCameraDataToFile(bstrFileName);
+            return retVal;
+        }
+        
+        public virtual int AskCommClassRange(int nMinMax)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskCommClassRange", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.AskCommClassRange(nMinMax);
+            return retVal;
+        }
+        
+        public virtual string AskCommClassString(int nIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskCommClassString", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string retVal = this.ocx.AskCommClassString(nIndex);
+            return retVal;
+        }
+        
+        /// <summary>
+        /// Port ranges depend on the communication class. Pass the same nClass here, to
+        /// AskCommPortString, and to StartCommunication, otherwise the port indices will not line
+        /// up.
+        /// </summary>
+        public virtual int AskCommPortRange(int nClass, int nMinMax)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskCommPortRange", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.AskCommPortRange(nClass, nMinMax);
+            return retVal;
+        }
+        
+        public virtual string AskCommPortString(int nClass, int nIndex)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("AskCommPortString", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            string retVal = this.ocx.AskCommPortString(nClass, nIndex);
+            return retVal;
+        }
+        
+        /// <summary>
+        /// nClass and nPort are normally chosen from the AskCommClass and AskCommPort results. The
+        /// return value is the control's status code, and the wrapper does not retry or interpret
+        /// it.
+        /// </summary>
+        public virtual int StartCommunication(int nClass, int nPort)
+        {
+            if ((this.ocx == null))
+            {
+                throw new AxHost.InvalidActiveXStateException("StartCommunication", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int retVal = this.ocx.StartCommunication(nClass, nPort);
+            return retVal;
+        }
+    }
+}
