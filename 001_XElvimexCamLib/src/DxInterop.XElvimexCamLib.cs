@@ -458,5 +458,267 @@ namespace XElvimexCamLib
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x11f)]
         int AutoSelectCommunication(ref int pnClass, ref int pnPort, int nShowProgressBar);
+        /// <summary>
+        /// Properties. Each is read and written through IDispatch by the DispId its wrapper in
+        /// AxXElvimexCam carries; IMG2 ids are the IMG1 id plus 55, and 35 and 90 stay unused.
+        /// </summary>
+        [DispId(1)]
+        bool ShowAboutWindow { get; set; }
+        [DispId(2)]
+        bool ShowCommunicationWindow { get; set; }
+        [DispId(3)]
+        bool ShowControlWindow { get; set; }
+        [DispId(4)]
+        bool ShowImage1Window { get; set; }
+        [DispId(5)]
+        bool ShowImage2Window { get; set; }
+        [DispId(6)]
+        int CommClass { get; set; }
+        [DispId(7)]
+        int CommPort { get; set; }
+        [DispId(8)]
+        int FirmwareVersion { get; set; }
+        [DispId(9)]
+        int FPGAVersion { get; set; }
+        [DispId(10)]
+        string CameraID { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(11)]
+        string ModelName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(12)]
+        string UserID { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(13)]
+        int EEPROMArea { get; set; }
+        [DispId(14)]
+        string EEPROMAreaString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(15)]
+        int HighFrameRate { get; set; }
+        [DispId(16)]
+        int ImageSynchronous { get; set; }
+        [DispId(17)]
+        string ImageSynchronousString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(18)]
+        int VBinning { get; set; }
+        [DispId(19)]
+        string VBinningString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(20)]
+        int AYBArea { get; set; }
+        [DispId(21)]
+        string AYBAreaString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(22)]
+        int IMG1ImagerType { get; set; }
+        [DispId(23)]
+        string IMG1ImagerTypeString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(24)]
+        int IMG1ShutterMode { get; set; }
+        [DispId(25)]
+        string IMG1ShutterModeString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(26)]
+        int IMG1ShutterSpeed { get; set; }
+        [DispId(27)]
+        string IMG1ShutterSpeedString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(28)]
+        int IMG1ProgrammableExposure { get; set; }
+        [DispId(29)]
+        int IMG1TriggerMode { get; set; }
+        [DispId(30)]
+        int IMG1TriggerModeIndex { get; set; }
+        [DispId(31)]
+        string IMG1TriggerModeString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(32)]
+        int IMG1Smearless { get; set; }
+        [DispId(33)]
+        string IMG1SmearlessString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(34)]
+        int IMG1ProcessBypassIndex { get; set; }
+        [DispId(36)]
+        int IMG1TriggerPolarity { get; set; }
+        [DispId(37)]
+        string IMG1TriggerPolarityString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(38)]
+        int IMG1TriggerInput { get; set; }
+        [DispId(39)]
+        string IMG1TriggerInputString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(40)]
+        int IMG1ScanningFormat { get; set; }
+        [DispId(41)]
+        string IMG1ScanningFormatString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(42)]
+        int IMG1OutputSelect { get; set; }
+        [DispId(43)]
+        int IMG1OutputSelectIndex { get; set; }
+        [DispId(44)]
+        string IMG1OutputSelectString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(45)]
+        int IMG1WhiteBalance { get; set; }
+        [DispId(46)]
+        string IMG1WhiteBalanceString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(47)]
+        int IMG1GainMaster { get; set; }
+        [DispId(48)]
+        int IMG1GainRed { get; set; }
+        [DispId(49)]
+        int IMG1GainBlue { get; set; }
+        [DispId(50)]
+        int IMG1AWBArea { get; set; }
+        [DispId(51)]
+        string IMG1AWBAreaString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(52)]
+        int IMG1SetupLevelGreen { get; set; }
+        [DispId(53)]
+        int IMG1SetupLevelRed { get; set; }
+        [DispId(54)]
+        int IMG1SetupLevelBlue { get; set; }
+        [DispId(55)]
+        int IMG1SetupLevelY { get; set; }
+        [DispId(56)]
+        int IMG1AGCSelect { get; set; }
+        [DispId(57)]
+        string IMG1AGCSelectString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(58)]
+        int IMG1AGCReference { get; set; }
+        [DispId(59)]
+        int IMG1Knee { get; set; }
+        [DispId(60)]
+        string IMG1KneeString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(61)]
+        int IMG1KneeSlopeGreen { get; set; }
+        [DispId(62)]
+        int IMG1KneeSlopeRed { get; set; }
+        [DispId(63)]
+        int IMG1KneeSlopeBlue { get; set; }
+        [DispId(64)]
+        int IMG1KneeSlopeY { get; set; }
+        [DispId(65)]
+        int IMG1KneePointGreen { get; set; }
+        [DispId(66)]
+        int IMG1KneePointRed { get; set; }
+        [DispId(67)]
+        int IMG1KneePointBlue { get; set; }
+        [DispId(68)]
+        int IMG1KneePointY { get; set; }
+        [DispId(69)]
+        int IMG1ShadingCorrection { get; set; }
+        [DispId(70)]
+        string IMG1ShadingCorrectionString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(71)]
+        int IMG1ProcessBypass { get; set; }
+        [DispId(72)]
+        string IMG1ProcessBypassString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(73)]
+        int IMG1RCTFVALType { get; set; }
+        [DispId(74)]
+        string IMG1RCTFVALTypeString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(75)]
+        int IMG1CenterMarker { get; set; }
+        [DispId(76)]
+        string IMG1CenterMarkerString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(77)]
+        int IMG2ImagerType { get; set; }
+        [DispId(78)]
+        string IMG2ImagerTypeString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(79)]
+        int IMG2ShutterMode { get; set; }
+        [DispId(80)]
+        string IMG2ShutterModeString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(81)]
+        int IMG2ShutterSpeed { get; set; }
+        [DispId(82)]
+        string IMG2ShutterSpeedString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(83)]
+        int IMG2ProgrammableExposure { get; set; }
+        [DispId(84)]
+        int IMG2TriggerMode { get; set; }
+        [DispId(85)]
+        int IMG2TriggerModeIndex { get; set; }
+        [DispId(86)]
+        string IMG2TriggerModeString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(87)]
+        int IMG2Smearless { get; set; }
+        [DispId(88)]
+        string IMG2SmearlessString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(89)]
+        int IMG2ProcessBypassIndex { get; set; }
+        [DispId(91)]
+        int IMG2TriggerPolarity { get; set; }
+        [DispId(92)]
+        string IMG2TriggerPolarityString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(93)]
+        int IMG2TriggerInput { get; set; }
+        [DispId(94)]
+        string IMG2TriggerInputString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(95)]
+        int IMG2ScanningFormat { get; set; }
+        [DispId(96)]
+        string IMG2ScanningFormatString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(97)]
+        int IMG2OutputSelect { get; set; }
+        [DispId(98)]
+        int IMG2OutputSelectIndex { get; set; }
+        [DispId(99)]
+        string IMG2OutputSelectString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(100)]
+        int IMG2WhiteBalance { get; set; }
+        [DispId(101)]
+        string IMG2WhiteBalanceString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(102)]
+        int IMG2GainMaster { get; set; }
+        [DispId(103)]
+        int IMG2GainRed { get; set; }
+        [DispId(104)]
+        int IMG2GainBlue { get; set; }
+        [DispId(105)]
+        int IMG2AWBArea { get; set; }
+        [DispId(106)]
+        string IMG2AWBAreaString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(107)]
+        int IMG2SetupLevelGreen { get; set; }
+        [DispId(108)]
+        int IMG2SetupLevelRed { get; set; }
+        [DispId(109)]
+        int IMG2SetupLevelBlue { get; set; }
+        [DispId(110)]
+        int IMG2SetupLevelY { get; set; }
+        [DispId(111)]
+        int IMG2AGCSelect { get; set; }
+        [DispId(112)]
+        string IMG2AGCSelectString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(113)]
+        int IMG2AGCReference { get; set; }
+        [DispId(114)]
+        int IMG2Knee { get; set; }
+        [DispId(115)]
+        string IMG2KneeString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(116)]
+        int IMG2KneeSlopeGreen { get; set; }
+        [DispId(117)]
+        int IMG2KneeSlopeRed { get; set; }
+        [DispId(118)]
+        int IMG2KneeSlopeBlue { get; set; }
+        [DispId(119)]
+        int IMG2KneeSlopeY { get; set; }
+        [DispId(120)]
+        int IMG2KneePointGreen { get; set; }
+        [DispId(121)]
+        int IMG2KneePointRed { get; set; }
+        [DispId(122)]
+        int IMG2KneePointBlue { get; set; }
+        [DispId(123)]
+        int IMG2KneePointY { get; set; }
+        [DispId(124)]
+        int IMG2ShadingCorrection { get; set; }
+        [DispId(125)]
+        string IMG2ShadingCorrectionString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(126)]
+        int IMG2ProcessBypass { get; set; }
+        [DispId(127)]
+        string IMG2ProcessBypassString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(128)]
+        int IMG2RCTFVALType { get; set; }
+        [DispId(129)]
+        string IMG2RCTFVALTypeString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(130)]
+        int IMG2CenterMarker { get; set; }
+        [DispId(131)]
+        string IMG2CenterMarkerString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
     }
 }

@@ -843,5 +843,94 @@ namespace XElvimexCamLib
             this.m_IMG2GainRedChangedDelegate = null;
             this.m_IMG2GainBlueChangedDelegate = null;
         }
+
+        /// <summary>
+        /// The cookie that Advise returned for this sink, and the one handler it relays. The event
+        /// provider sets them; only the field of the event the sink was added for is non-null.
+        /// </summary>
+        internal int m_dwCookie;
+        internal _DXElvimexCamEvents_IMG2AWBAreaChangedEventHandler m_IMG2AWBAreaChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2SetupLevelGreenChangedEventHandler m_IMG2SetupLevelGreenChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2SetupLevelRedChangedEventHandler m_IMG2SetupLevelRedChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2SetupLevelBlueChangedEventHandler m_IMG2SetupLevelBlueChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2SetupLevelYChangedEventHandler m_IMG2SetupLevelYChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2AGCSelectChangedEventHandler m_IMG2AGCSelectChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2AGCReferenceChangedEventHandler m_IMG2AGCReferenceChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2KneeModeChangedEventHandler m_IMG2KneeModeChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2KneeSlopeGreenChangedEventHandler m_IMG2KneeSlopeGreenChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2KneeSlopeRedChangedEventHandler m_IMG2KneeSlopeRedChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2KneeSlopeBlueChangedEventHandler m_IMG2KneeSlopeBlueChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2KneeSlopeYChangedEventHandler m_IMG2KneeSlopeYChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2KneePointGreenChangedEventHandler m_IMG2KneePointGreenChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2KneePointRedChangedEventHandler m_IMG2KneePointRedChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2KneePointBlueChangedEventHandler m_IMG2KneePointBlueChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2KneePointYChangedEventHandler m_IMG2KneePointYChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2ShadingCorrectionModeChangedEventHandler m_IMG2ShadingCorrectionModeChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2ProcessBypassChangedEventHandler m_IMG2ProcessBypassChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2RCTFVALTypeChangedEventHandler m_IMG2RCTFVALTypeChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2CenterMarkerChangedEventHandler m_IMG2CenterMarkerChangedDelegate;
+        internal _DXElvimexCamEvents_OnlineStatusChangedEventHandler m_OnlineStatusChangedDelegate;
+        internal _DXElvimexCamEvents_SynchronizationStatusChangedEventHandler m_SynchronizationStatusChangedDelegate;
+        internal _DXElvimexCamEvents_SendingToCameraStatusChangedEventHandler m_SendingToCameraStatusChangedDelegate;
+        internal _DXElvimexCamEvents_ReceivingFromCameraStatusChangedEventHandler m_ReceivingFromCameraStatusChangedDelegate;
+        internal _DXElvimexCamEvents_CommPortChangedEventHandler m_CommPortChangedDelegate;
+        internal _DXElvimexCamEvents_ModelNameChangedEventHandler m_ModelNameChangedDelegate;
+        internal _DXElvimexCamEvents_CameraIDChangedEventHandler m_CameraIDChangedDelegate;
+        internal _DXElvimexCamEvents_FirmwareVersionChangedEventHandler m_FirmwareVersionChangedDelegate;
+        internal _DXElvimexCamEvents_FPGAVersionChangedEventHandler m_FPGAVersionChangedDelegate;
+        internal _DXElvimexCamEvents_UserIDChangedEventHandler m_UserIDChangedDelegate;
+        internal _DXElvimexCamEvents_HighFrameRateChangedEventHandler m_HighFrameRateChangedDelegate;
+        internal _DXElvimexCamEvents_ImageSynchronousChangedEventHandler m_ImageSynchronousChangedDelegate;
+        internal _DXElvimexCamEvents_EEPROMAreaChangedEventHandler m_EEPROMAreaChangedDelegate;
+        internal _DXElvimexCamEvents_VBinningChangedEventHandler m_VBinningChangedDelegate;
+        internal _DXElvimexCamEvents_AYBAreaChangedEventHandler m_AYBAreaChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1ImagerTypeChangedEventHandler m_IMG1ImagerTypeChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1ShutterModeChangedEventHandler m_IMG1ShutterModeChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1ShutterSpeedChangedEventHandler m_IMG1ShutterSpeedChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1ProgrammableExposureChangedEventHandler m_IMG1ProgrammableExposureChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1TriggerModeChangedEventHandler m_IMG1TriggerModeChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1SmearlessChangedEventHandler m_IMG1SmearlessChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1TriggerPolarityChangedEventHandler m_IMG1TriggerPolarityChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1TriggerInputChangedEventHandler m_IMG1TriggerInputChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1ScanningFormatChangedEventHandler m_IMG1ScanningFormatChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1OutputSelectChangedEventHandler m_IMG1OutputSelectChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1WhiteBalanceModeChangedEventHandler m_IMG1WhiteBalanceModeChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1GainMasterChangedEventHandler m_IMG1GainMasterChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1GainRedChangedEventHandler m_IMG1GainRedChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1GainBlueChangedEventHandler m_IMG1GainBlueChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1AWBAreaChangedEventHandler m_IMG1AWBAreaChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1SetupLevelGreenChangedEventHandler m_IMG1SetupLevelGreenChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1SetupLevelRedChangedEventHandler m_IMG1SetupLevelRedChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1SetupLevelBlueChangedEventHandler m_IMG1SetupLevelBlueChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1SetupLevelYChangedEventHandler m_IMG1SetupLevelYChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1AGCSelectChangedEventHandler m_IMG1AGCSelectChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1AGCReferenceChangedEventHandler m_IMG1AGCReferenceChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1KneeModeChangedEventHandler m_IMG1KneeModeChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1KneeSlopeGreenChangedEventHandler m_IMG1KneeSlopeGreenChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1KneeSlopeRedChangedEventHandler m_IMG1KneeSlopeRedChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1KneeSlopeBlueChangedEventHandler m_IMG1KneeSlopeBlueChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1KneeSlopeYChangedEventHandler m_IMG1KneeSlopeYChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1KneePointGreenChangedEventHandler m_IMG1KneePointGreenChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1KneePointRedChangedEventHandler m_IMG1KneePointRedChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1KneePointBlueChangedEventHandler m_IMG1KneePointBlueChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1KneePointYChangedEventHandler m_IMG1KneePointYChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1ShadingCorrectionModeChangedEventHandler m_IMG1ShadingCorrectionModeChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1ProcessBypassChangedEventHandler m_IMG1ProcessBypassChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1RCTFVALTypeChangedEventHandler m_IMG1RCTFVALTypeChangedDelegate;
+        internal _DXElvimexCamEvents_IMG1CenterMarkerChangedEventHandler m_IMG1CenterMarkerChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2ImagerTypeChangedEventHandler m_IMG2ImagerTypeChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2ShutterModeChangedEventHandler m_IMG2ShutterModeChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2ShutterSpeedChangedEventHandler m_IMG2ShutterSpeedChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2ProgrammableExposureChangedEventHandler m_IMG2ProgrammableExposureChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2TriggerModeChangedEventHandler m_IMG2TriggerModeChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2SmearlessChangedEventHandler m_IMG2SmearlessChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2TriggerPolarityChangedEventHandler m_IMG2TriggerPolarityChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2TriggerInputChangedEventHandler m_IMG2TriggerInputChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2ScanningFormatChangedEventHandler m_IMG2ScanningFormatChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2OutputSelectChangedEventHandler m_IMG2OutputSelectChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2WhiteBalanceModeChangedEventHandler m_IMG2WhiteBalanceModeChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2GainMasterChangedEventHandler m_IMG2GainMasterChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2GainRedChangedEventHandler m_IMG2GainRedChangedDelegate;
+        internal _DXElvimexCamEvents_IMG2GainBlueChangedEventHandler m_IMG2GainBlueChangedDelegate;
     }
 }

@@ -3785,5 +3785,31 @@ namespace XElvimexCamLib {
             // Dispose.
             System.GC.SuppressFinalize(this);
         }
+        
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point. Teardown must
+        /// not fail, so any exception is swallowed. C# keeps this.Finalize() from reaching a
+        /// destructor, so this is a plain private method that only Dispose calls.
+        /// </summary>
+        private void Finalize() {
+            lock (this) {
+                try {
+                    if ((this.m_ConnectionPoint != null)) {
+                        foreach (_DXElvimexCamEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception ) {
+                }
+            }
+        }
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
     }
 }

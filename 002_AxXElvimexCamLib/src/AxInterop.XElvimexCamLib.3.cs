@@ -18,14 +18,13 @@ namespace AxXElvimexCamLib {
                 // caller which call was made too early. Keep it in step if the method is renamed.
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AutoSelectCommunication", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The caller passes this flag by value, but the control's method takes it by
-            // reference, so it is copied into a local first. Any value the control writes back to
-            // p2 is dropped, and the caller's argument is never changed.
+            // The flag is copied into a local and passed to the control by value, as the
+            // control's method takes it.
             int p2 = nShowProgressBar;
             // pnClass and pnPort are passed straight through by reference, so whatever the control
             // writes into them reaches the caller. The int return value comes back from the
             // control untouched, and nothing here checks it.
-            int retVal = this.ocx.AutoSelectCommunication(ref pnClass, ref pnPort, ref p2);
+            int retVal = this.ocx.AutoSelectCommunication(ref pnClass, ref pnPort, p2);
             return retVal;
         }
         
@@ -95,13 +94,12 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoIMG1OnePushAWB", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The result-message flag is copied into a local so it can be passed by reference. Any
-            // change the control makes to that copy is not seen by the caller.
+            // The result-message flag is copied into a local and passed to the control by value.
             int p2 = nShowResultMessage;
             // pnResult goes through by reference, so the control's result code lands in the
             // caller's variable. The return value is passed back as is, and this wrapper checks
             // neither value.
-            int retVal = this.ocx.DoIMG1OnePushAWB(ref pnResult, ref p2);
+            int retVal = this.ocx.DoIMG1OnePushAWB(ref pnResult, p2);
             return retVal;
         }
         
@@ -113,13 +111,13 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoIMG1ShadingCorrection", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // Same pattern as the white balance call: the by-value flag is copied into a local,
-            // and anything written back to it is thrown away.
+            // Same pattern as the white balance call: the flag is copied into a local and passed
+            // by value.
             int p2 = nShowResultMessage;
             // pnResult is filled by the control through the reference, and the return value is
             // forwarded unchanged. The wrapper adds no check, retry or translation of either
             // value.
-            int retVal = this.ocx.DoIMG1ShadingCorrection(ref pnResult, ref p2);
+            int retVal = this.ocx.DoIMG1ShadingCorrection(ref pnResult, p2);
             return retVal;
         }
         

@@ -1,7 +1,4 @@
 namespace AxXElvimexCamLib {
-    [System.ComponentModel.DefaultEvent("OnlineStatusChanged")]
-    [System.Windows.Forms.AxHost.ClsidAttribute("{1e99ea24-c476-4200-a535-94746dc568e6}")]
-    [System.ComponentModel.DesignTimeVisible(true)]
     public partial class AxXElvimexCam : System.Windows.Forms.AxHost {
         /// <summary>
         /// Every Ask method follows one pattern. It refuses to run while ocx is null, which holds
@@ -485,122 +482,122 @@ namespace AxXElvimexCamLib {
         /// control.
         /// </summary>
         internal void RaiseOnIMG2AWBAreaChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2AWBAreaChangedHandler != null)) {
-                this.IMG2AWBAreaChangedHandler(sender, e);
+            if ((this.a != null)) {
+                this.a(sender, e);
             }
         }
 
         internal void RaiseOnIMG2SetupLevelGreenChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2SetupLevelGreenChangedHandler != null)) {
-                this.IMG2SetupLevelGreenChangedHandler(sender, e);
+            if ((this.b != null)) {
+                this.b(sender, e);
             }
         }
 
         internal void RaiseOnIMG2SetupLevelRedChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2SetupLevelRedChangedHandler != null)) {
-                this.IMG2SetupLevelRedChangedHandler(sender, e);
+            if ((this.c != null)) {
+                this.c(sender, e);
             }
         }
 
         internal void RaiseOnIMG2SetupLevelBlueChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2SetupLevelBlueChangedHandler != null)) {
-                this.IMG2SetupLevelBlueChangedHandler(sender, e);
+            if ((this.d != null)) {
+                this.d(sender, e);
             }
         }
 
         internal void RaiseOnIMG2SetupLevelYChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2SetupLevelYChangedHandler != null)) {
-                this.IMG2SetupLevelYChangedHandler(sender, e);
+            if ((this.f != null)) {
+                this.f(sender, e);
             }
         }
 
         internal void RaiseOnIMG2AGCSelectChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2AGCSelectChangedHandler != null)) {
-                this.IMG2AGCSelectChangedHandler(sender, e);
+            if ((this.g != null)) {
+                this.g(sender, e);
             }
         }
 
         internal void RaiseOnIMG2AGCReferenceChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2AGCReferenceChangedHandler != null)) {
-                this.IMG2AGCReferenceChangedHandler(sender, e);
+            if ((this.h != null)) {
+                this.h(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneeModeChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2KneeModeChangedHandler != null)) {
-                this.IMG2KneeModeChangedHandler(sender, e);
+            if ((this.i != null)) {
+                this.i(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneeSlopeGreenChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2KneeSlopeGreenChangedHandler != null)) {
-                this.IMG2KneeSlopeGreenChangedHandler(sender, e);
+            if ((this.j != null)) {
+                this.j(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneeSlopeRedChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2KneeSlopeRedChangedHandler != null)) {
-                this.IMG2KneeSlopeRedChangedHandler(sender, e);
+            if ((this.k != null)) {
+                this.k(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneeSlopeBlueChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2KneeSlopeBlueChangedHandler != null)) {
-                this.IMG2KneeSlopeBlueChangedHandler(sender, e);
+            if ((this.l != null)) {
+                this.l(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneeSlopeYChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2KneeSlopeYChangedHandler != null)) {
-                this.IMG2KneeSlopeYChangedHandler(sender, e);
+            if ((this.m != null)) {
+                this.m(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneePointGreenChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2KneePointGreenChangedHandler != null)) {
-                this.IMG2KneePointGreenChangedHandler(sender, e);
+            if ((this.n != null)) {
+                this.n(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneePointRedChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2KneePointRedChangedHandler != null)) {
-                this.IMG2KneePointRedChangedHandler(sender, e);
+            if ((this.o != null)) {
+                this.o(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneePointBlueChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2KneePointBlueChangedHandler != null)) {
-                this.IMG2KneePointBlueChangedHandler(sender, e);
+            if ((this.p != null)) {
+                this.p(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneePointYChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2KneePointYChangedHandler != null)) {
-                this.IMG2KneePointYChangedHandler(sender, e);
+            if ((this.q != null)) {
+                this.q(sender, e);
             }
         }
 
         internal void RaiseOnIMG2ShadingCorrectionModeChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2ShadingCorrectionModeChangedHandler != null)) {
-                this.IMG2ShadingCorrectionModeChangedHandler(sender, e);
+            if ((this.r != null)) {
+                this.r(sender, e);
             }
         }
 
         internal void RaiseOnIMG2ProcessBypassChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2ProcessBypassChangedHandler != null)) {
-                this.IMG2ProcessBypassChangedHandler(sender, e);
+            if ((this.s != null)) {
+                this.s(sender, e);
             }
         }
 
         internal void RaiseOnIMG2RCTFVALTypeChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2RCTFVALTypeChangedHandler != null)) {
-                this.IMG2RCTFVALTypeChangedHandler(sender, e);
+            if ((this.t != null)) {
+                this.t(sender, e);
             }
         }
 
         internal void RaiseOnIMG2CenterMarkerChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2CenterMarkerChangedHandler != null)) {
-                this.IMG2CenterMarkerChangedHandler(sender, e);
+            if ((this.u != null)) {
+                this.u(sender, e);
             }
         }
 
@@ -609,8 +606,8 @@ namespace AxXElvimexCamLib {
         /// attribute changes how it is raised at run time.
         /// </summary>
         internal void RaiseOnOnlineStatusChanged(object sender, System.EventArgs e) {
-            if ((this.OnlineStatusChangedHandler != null)) {
-                this.OnlineStatusChangedHandler(sender, e);
+            if ((this.v != null)) {
+                this.v(sender, e);
             }
         }
 
@@ -620,86 +617,86 @@ namespace AxXElvimexCamLib {
         /// state must be read again after subscribing.
         /// </summary>
         internal void RaiseOnSynchronizationStatusChanged(object sender, System.EventArgs e) {
-            if ((this.SynchronizationStatusChangedHandler != null)) {
-                this.SynchronizationStatusChangedHandler(sender, e);
+            if ((this.w != null)) {
+                this.w(sender, e);
             }
         }
 
         internal void RaiseOnSendingToCameraStatusChanged(object sender, System.EventArgs e) {
-            if ((this.SendingToCameraStatusChangedHandler != null)) {
-                this.SendingToCameraStatusChangedHandler(sender, e);
+            if ((this.x != null)) {
+                this.x(sender, e);
             }
         }
 
         internal void RaiseOnReceivingFromCameraStatusChanged(object sender, System.EventArgs e) {
-            if ((this.ReceivingFromCameraStatusChangedHandler != null)) {
-                this.ReceivingFromCameraStatusChangedHandler(sender, e);
+            if ((this.y != null)) {
+                this.y(sender, e);
             }
         }
 
         internal void RaiseOnCommPortChanged(object sender, System.EventArgs e) {
-            if ((this.CommPortChangedHandler != null)) {
-                this.CommPortChangedHandler(sender, e);
+            if ((this.z != null)) {
+                this.z(sender, e);
             }
         }
 
         internal void RaiseOnModelNameChanged(object sender, System.EventArgs e) {
-            if ((this.ModelNameChangedHandler != null)) {
-                this.ModelNameChangedHandler(sender, e);
+            if ((this.aa != null)) {
+                this.aa(sender, e);
             }
         }
 
         internal void RaiseOnCameraIDChanged(object sender, System.EventArgs e) {
-            if ((this.CameraIDChangedHandler != null)) {
-                this.CameraIDChangedHandler(sender, e);
+            if ((this.ab != null)) {
+                this.ab(sender, e);
             }
         }
 
         internal void RaiseOnFirmwareVersionChanged(object sender, System.EventArgs e) {
-            if ((this.FirmwareVersionChangedHandler != null)) {
-                this.FirmwareVersionChangedHandler(sender, e);
+            if ((this.ac != null)) {
+                this.ac(sender, e);
             }
         }
 
         internal void RaiseOnFPGAVersionChanged(object sender, System.EventArgs e) {
-            if ((this.FPGAVersionChangedHandler != null)) {
-                this.FPGAVersionChangedHandler(sender, e);
+            if ((this.ad != null)) {
+                this.ad(sender, e);
             }
         }
 
         internal void RaiseOnUserIDChanged(object sender, System.EventArgs e) {
-            if ((this.UserIDChangedHandler != null)) {
-                this.UserIDChangedHandler(sender, e);
+            if ((this.ae != null)) {
+                this.ae(sender, e);
             }
         }
 
         internal void RaiseOnHighFrameRateChanged(object sender, System.EventArgs e) {
-            if ((this.HighFrameRateChangedHandler != null)) {
-                this.HighFrameRateChangedHandler(sender, e);
+            if ((this.af != null)) {
+                this.af(sender, e);
             }
         }
 
         internal void RaiseOnImageSynchronousChanged(object sender, System.EventArgs e) {
-            if ((this.ImageSynchronousChangedHandler != null)) {
-                this.ImageSynchronousChangedHandler(sender, e);
+            if ((this.ag != null)) {
+                this.ag(sender, e);
             }
         }
 
         internal void RaiseOnEEPROMAreaChanged(object sender, System.EventArgs e) {
-            if ((this.EEPROMAreaChangedHandler != null)) {
-                this.EEPROMAreaChangedHandler(sender, e);
+            if ((this.ah != null)) {
+                this.ah(sender, e);
             }
         }
 
         internal void RaiseOnVBinningChanged(object sender, System.EventArgs e) {
-            if ((this.VBinningChangedHandler != null)) {
-                this.VBinningChangedHandler(sender, e);
+            if ((this.ai != null)) {
+                this.ai(sender, e);
             }
         }
 
         internal void RaiseOnAYBAreaChanged(object sender, System.EventArgs e) {
-            if ((this.AYBAreaChangedHandler != null)) {
-                this.AYBAreaChangedHandler(sender, e);
+            if ((this.aj != null)) {
+                this.aj(sender, e);
             }
         }
 
@@ -708,206 +705,206 @@ namespace AxXElvimexCamLib {
         /// subscribing to one imager's event never delivers the other imager's changes.
         /// </summary>
         internal void RaiseOnIMG1ImagerTypeChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1ImagerTypeChangedHandler != null)) {
-                this.IMG1ImagerTypeChangedHandler(sender, e);
+            if ((this.ak != null)) {
+                this.ak(sender, e);
             }
         }
 
         internal void RaiseOnIMG1ShutterModeChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1ShutterModeChangedHandler != null)) {
-                this.IMG1ShutterModeChangedHandler(sender, e);
+            if ((this.al != null)) {
+                this.al(sender, e);
             }
         }
 
         internal void RaiseOnIMG1ShutterSpeedChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1ShutterSpeedChangedHandler != null)) {
-                this.IMG1ShutterSpeedChangedHandler(sender, e);
+            if ((this.am != null)) {
+                this.am(sender, e);
             }
         }
 
         internal void RaiseOnIMG1ProgrammableExposureChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1ProgrammableExposureChangedHandler != null)) {
-                this.IMG1ProgrammableExposureChangedHandler(sender, e);
+            if ((this.an != null)) {
+                this.an(sender, e);
             }
         }
 
         internal void RaiseOnIMG1TriggerModeChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1TriggerModeChangedHandler != null)) {
-                this.IMG1TriggerModeChangedHandler(sender, e);
+            if ((this.ao != null)) {
+                this.ao(sender, e);
             }
         }
 
         internal void RaiseOnIMG1SmearlessChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1SmearlessChangedHandler != null)) {
-                this.IMG1SmearlessChangedHandler(sender, e);
+            if ((this.ap != null)) {
+                this.ap(sender, e);
             }
         }
 
         internal void RaiseOnIMG1TriggerPolarityChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1TriggerPolarityChangedHandler != null)) {
-                this.IMG1TriggerPolarityChangedHandler(sender, e);
+            if ((this.aq != null)) {
+                this.aq(sender, e);
             }
         }
 
         internal void RaiseOnIMG1TriggerInputChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1TriggerInputChangedHandler != null)) {
-                this.IMG1TriggerInputChangedHandler(sender, e);
+            if ((this.ar != null)) {
+                this.ar(sender, e);
             }
         }
 
         internal void RaiseOnIMG1ScanningFormatChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1ScanningFormatChangedHandler != null)) {
-                this.IMG1ScanningFormatChangedHandler(sender, e);
+            if ((this.at != null)) {
+                this.at(sender, e);
             }
         }
 
         internal void RaiseOnIMG1OutputSelectChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1OutputSelectChangedHandler != null)) {
-                this.IMG1OutputSelectChangedHandler(sender, e);
+            if ((this.au != null)) {
+                this.au(sender, e);
             }
         }
 
         internal void RaiseOnIMG1WhiteBalanceModeChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1WhiteBalanceModeChangedHandler != null)) {
-                this.IMG1WhiteBalanceModeChangedHandler(sender, e);
+            if ((this.av != null)) {
+                this.av(sender, e);
             }
         }
 
         internal void RaiseOnIMG1GainMasterChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1GainMasterChangedHandler != null)) {
-                this.IMG1GainMasterChangedHandler(sender, e);
+            if ((this.aw != null)) {
+                this.aw(sender, e);
             }
         }
 
         internal void RaiseOnIMG1GainRedChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1GainRedChangedHandler != null)) {
-                this.IMG1GainRedChangedHandler(sender, e);
+            if ((this.ax != null)) {
+                this.ax(sender, e);
             }
         }
 
         internal void RaiseOnIMG1GainBlueChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1GainBlueChangedHandler != null)) {
-                this.IMG1GainBlueChangedHandler(sender, e);
+            if ((this.ay != null)) {
+                this.ay(sender, e);
             }
         }
 
         internal void RaiseOnIMG1AWBAreaChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1AWBAreaChangedHandler != null)) {
-                this.IMG1AWBAreaChangedHandler(sender, e);
+            if ((this.az != null)) {
+                this.az(sender, e);
             }
         }
 
         internal void RaiseOnIMG1SetupLevelGreenChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1SetupLevelGreenChangedHandler != null)) {
-                this.IMG1SetupLevelGreenChangedHandler(sender, e);
+            if ((this.ba != null)) {
+                this.ba(sender, e);
             }
         }
 
         internal void RaiseOnIMG1SetupLevelRedChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1SetupLevelRedChangedHandler != null)) {
-                this.IMG1SetupLevelRedChangedHandler(sender, e);
+            if ((this.bb != null)) {
+                this.bb(sender, e);
             }
         }
 
         internal void RaiseOnIMG1SetupLevelBlueChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1SetupLevelBlueChangedHandler != null)) {
-                this.IMG1SetupLevelBlueChangedHandler(sender, e);
+            if ((this.bc != null)) {
+                this.bc(sender, e);
             }
         }
 
         internal void RaiseOnIMG1SetupLevelYChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1SetupLevelYChangedHandler != null)) {
-                this.IMG1SetupLevelYChangedHandler(sender, e);
+            if ((this.bd != null)) {
+                this.bd(sender, e);
             }
         }
 
         internal void RaiseOnIMG1AGCSelectChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1AGCSelectChangedHandler != null)) {
-                this.IMG1AGCSelectChangedHandler(sender, e);
+            if ((this.be != null)) {
+                this.be(sender, e);
             }
         }
 
         internal void RaiseOnIMG1AGCReferenceChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1AGCReferenceChangedHandler != null)) {
-                this.IMG1AGCReferenceChangedHandler(sender, e);
+            if ((this.bf != null)) {
+                this.bf(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneeModeChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1KneeModeChangedHandler != null)) {
-                this.IMG1KneeModeChangedHandler(sender, e);
+            if ((this.bg != null)) {
+                this.bg(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneeSlopeGreenChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1KneeSlopeGreenChangedHandler != null)) {
-                this.IMG1KneeSlopeGreenChangedHandler(sender, e);
+            if ((this.bh != null)) {
+                this.bh(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneeSlopeRedChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1KneeSlopeRedChangedHandler != null)) {
-                this.IMG1KneeSlopeRedChangedHandler(sender, e);
+            if ((this.bi != null)) {
+                this.bi(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneeSlopeBlueChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1KneeSlopeBlueChangedHandler != null)) {
-                this.IMG1KneeSlopeBlueChangedHandler(sender, e);
+            if ((this.bj != null)) {
+                this.bj(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneeSlopeYChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1KneeSlopeYChangedHandler != null)) {
-                this.IMG1KneeSlopeYChangedHandler(sender, e);
+            if ((this.bk != null)) {
+                this.bk(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneePointGreenChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1KneePointGreenChangedHandler != null)) {
-                this.IMG1KneePointGreenChangedHandler(sender, e);
+            if ((this.bl != null)) {
+                this.bl(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneePointRedChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1KneePointRedChangedHandler != null)) {
-                this.IMG1KneePointRedChangedHandler(sender, e);
+            if ((this.bm != null)) {
+                this.bm(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneePointBlueChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1KneePointBlueChangedHandler != null)) {
-                this.IMG1KneePointBlueChangedHandler(sender, e);
+            if ((this.bn != null)) {
+                this.bn(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneePointYChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1KneePointYChangedHandler != null)) {
-                this.IMG1KneePointYChangedHandler(sender, e);
+            if ((this.bo != null)) {
+                this.bo(sender, e);
             }
         }
 
         internal void RaiseOnIMG1ShadingCorrectionModeChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1ShadingCorrectionModeChangedHandler != null)) {
-                this.IMG1ShadingCorrectionModeChangedHandler(sender, e);
+            if ((this.bp != null)) {
+                this.bp(sender, e);
             }
         }
 
         internal void RaiseOnIMG1ProcessBypassChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1ProcessBypassChangedHandler != null)) {
-                this.IMG1ProcessBypassChangedHandler(sender, e);
+            if ((this.bq != null)) {
+                this.bq(sender, e);
             }
         }
 
         internal void RaiseOnIMG1RCTFVALTypeChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1RCTFVALTypeChangedHandler != null)) {
-                this.IMG1RCTFVALTypeChangedHandler(sender, e);
+            if ((this.br != null)) {
+                this.br(sender, e);
             }
         }
 
         internal void RaiseOnIMG1CenterMarkerChanged(object sender, System.EventArgs e) {
-            if ((this.IMG1CenterMarkerChangedHandler != null)) {
-                this.IMG1CenterMarkerChangedHandler(sender, e);
+            if ((this.bs != null)) {
+                this.bs(sender, e);
             }
         }
 
@@ -916,74 +913,74 @@ namespace AxXElvimexCamLib {
         /// and pass-through.
         /// </summary>
         internal void RaiseOnIMG2ImagerTypeChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2ImagerTypeChangedHandler != null)) {
-                this.IMG2ImagerTypeChangedHandler(sender, e);
+            if ((this.bt != null)) {
+                this.bt(sender, e);
             }
         }
 
         internal void RaiseOnIMG2ShutterModeChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2ShutterModeChangedHandler != null)) {
-                this.IMG2ShutterModeChangedHandler(sender, e);
+            if ((this.bu != null)) {
+                this.bu(sender, e);
             }
         }
 
         internal void RaiseOnIMG2ShutterSpeedChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2ShutterSpeedChangedHandler != null)) {
-                this.IMG2ShutterSpeedChangedHandler(sender, e);
+            if ((this.bv != null)) {
+                this.bv(sender, e);
             }
         }
 
         internal void RaiseOnIMG2ProgrammableExposureChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2ProgrammableExposureChangedHandler != null)) {
-                this.IMG2ProgrammableExposureChangedHandler(sender, e);
+            if ((this.bw != null)) {
+                this.bw(sender, e);
             }
         }
 
         internal void RaiseOnIMG2TriggerModeChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2TriggerModeChangedHandler != null)) {
-                this.IMG2TriggerModeChangedHandler(sender, e);
+            if ((this.bx != null)) {
+                this.bx(sender, e);
             }
         }
 
         internal void RaiseOnIMG2SmearlessChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2SmearlessChangedHandler != null)) {
-                this.IMG2SmearlessChangedHandler(sender, e);
+            if ((this.bz != null)) {
+                this.bz(sender, e);
             }
         }
 
         internal void RaiseOnIMG2TriggerPolarityChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2TriggerPolarityChangedHandler != null)) {
-                this.IMG2TriggerPolarityChangedHandler(sender, e);
+            if ((this.ca != null)) {
+                this.ca(sender, e);
             }
         }
 
         internal void RaiseOnIMG2TriggerInputChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2TriggerInputChangedHandler != null)) {
-                this.IMG2TriggerInputChangedHandler(sender, e);
+            if ((this.cb != null)) {
+                this.cb(sender, e);
             }
         }
 
         internal void RaiseOnIMG2ScanningFormatChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2ScanningFormatChangedHandler != null)) {
-                this.IMG2ScanningFormatChangedHandler(sender, e);
+            if ((this.cc != null)) {
+                this.cc(sender, e);
             }
         }
 
         internal void RaiseOnIMG2OutputSelectChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2OutputSelectChangedHandler != null)) {
-                this.IMG2OutputSelectChangedHandler(sender, e);
+            if ((this.cd != null)) {
+                this.cd(sender, e);
             }
         }
 
         internal void RaiseOnIMG2WhiteBalanceModeChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2WhiteBalanceModeChangedHandler != null)) {
-                this.IMG2WhiteBalanceModeChangedHandler(sender, e);
+            if ((this.ce != null)) {
+                this.ce(sender, e);
             }
         }
 
         internal void RaiseOnIMG2GainMasterChanged(object sender, System.EventArgs e) {
-            if ((this.IMG2GainMasterChangedHandler != null)) {
-                this.IMG2GainMasterChangedHandler(sender, e);
+            if ((this.cf != null)) {
+                this.cf(sender, e);
             }
         }
     }
