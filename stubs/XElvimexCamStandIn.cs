@@ -354,7 +354,12 @@ namespace XElvimexCamLib.Stubs
         public string AskCommClassString(int nIndex) => Label("CommClass", nIndex);
         public int AskCommPortRange(int nClass, int nMinMax) => Range("CommPort" + nClass, nMinMax);
         public string AskCommPortString(int nClass, int nIndex) => Label("CommPort" + nClass, nIndex);
-        public int ReadAllFromFile(string bstrFileName) => File.Exists(bstrFileName) ? Restore(File.ReadAllLines(bstrFileName).Select(line => line.Split(new[] { '=' }, 2)).ToDictionary(pair => pair[0], pair => (object)pair[1])) : Failed;
+        public int ReadAllFromFile(string bstrFileName)
+        {
+            if (!File.Exists(bstrFileName)) return Failed;
+            return Restore(File.ReadAllLines(bstrFileName).Select(line => line.Split(new[] { '=' }, 2)).ToDictionary(pair => pair[0], pair => (object)pair[1]));
+        }
+
         public int WriteAllToFile(string bstrFileName) => WriteFile(bstrFileName, Snapshot());
         public int WriteCameraDataToFile(string bstrFileName) => WriteFile(bstrFileName, Identity.ToDictionary(name => name, name => state[name]));
         public int LoadSettings() => areas.TryGetValue(EEPROMArea, out Dictionary<string, object> saved) ? Restore(saved) : Failed;
