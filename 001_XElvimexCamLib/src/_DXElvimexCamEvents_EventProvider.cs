@@ -3781,8 +3781,8 @@ namespace XElvimexCamLib {
         /// </summary>
         public void Dispose() {
             this.Finalize();
-            // Keeps the garbage collector from running the same cleanup a second time after
-            // Dispose.
+            // Finalize below is a plain method and not a destructor, so the garbage collector has
+            // no cleanup of this class to skip.
             System.GC.SuppressFinalize(this);
         }
         
