@@ -23,7 +23,7 @@ namespace AxXElvimexCamLib
             {
                 // Delegate += produces a new combined delegate rather than mutating the old one.
                 // Code that copied the field before raising the event keeps its earlier snapshot.
-                this.am += value;
+                this.img1ShutterSpeedChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
@@ -31,7 +31,7 @@ namespace AxXElvimexCamLib
                 // Removing a handler that was never added is a no-op. If the same handler was
                 // added twice, one -= removes only the last copy, so that handler is still invoked
                 // once afterwards.
-                this.am -= value;
+                this.img1ShutterSpeedChanged -= value;
             }
         }
         
@@ -40,12 +40,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.an += value;
+                this.img1ProgrammableExposureChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.an -= value;
+                this.img1ProgrammableExposureChanged -= value;
             }
         }
         
@@ -54,12 +54,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ao += value;
+                this.img1TriggerModeChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ao -= value;
+                this.img1TriggerModeChanged -= value;
             }
         }
         
@@ -68,12 +68,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ap += value;
+                this.img1SmearlessChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ap -= value;
+                this.img1SmearlessChanged -= value;
             }
         }
 
@@ -82,12 +82,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.aq += value;
+                this.img1TriggerPolarityChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.aq -= value;
+                this.img1TriggerPolarityChanged -= value;
             }
         }
         
@@ -96,31 +96,26 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ar += value;
+                this.img1TriggerInputChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ar -= value;
+                this.img1TriggerInputChanged -= value;
             }
         }
 
-        /// <summary>
-        /// The IMG1 events don't all use consecutive fields, because the jump from ar to at skips
-        /// as. The backing field for each event must be read from its accessors and not inferred
-        /// from the naming pattern.
-        /// </summary>
         public event System.EventHandler IMG1ScanningFormatChanged
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.at += value;
+                this.img1ScanningFormatChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.at -= value;
+                this.img1ScanningFormatChanged -= value;
             }
         }
 
@@ -129,12 +124,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.au += value;
+                this.img1OutputSelectChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.au -= value;
+                this.img1OutputSelectChanged -= value;
             }
         }
 
@@ -143,12 +138,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.av += value;
+                this.img1WhiteBalanceModeChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.av -= value;
+                this.img1WhiteBalanceModeChanged -= value;
             }
         }
 
@@ -157,12 +152,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.aw += value;
+                this.img1GainMasterChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.aw -= value;
+                this.img1GainMasterChanged -= value;
             }
         }
         
@@ -171,12 +166,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ax += value;
+                this.img1GainRedChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ax -= value;
+                this.img1GainRedChanged -= value;
             }
         }
         
@@ -185,12 +180,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ay += value;
+                this.img1GainBlueChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ay -= value;
+                this.img1GainBlueChanged -= value;
             }
         }
 
@@ -199,12 +194,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.az += value;
+                this.img1AWBAreaChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.az -= value;
+                this.img1AWBAreaChanged -= value;
             }
         }
         
@@ -213,12 +208,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ba += value;
+                this.img1SetupLevelGreenChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ba -= value;
+                this.img1SetupLevelGreenChanged -= value;
             }
         }
         
@@ -227,12 +222,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bb += value;
+                this.img1SetupLevelRedChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bb -= value;
+                this.img1SetupLevelRedChanged -= value;
             }
         }
         
@@ -241,12 +236,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bc += value;
+                this.img1SetupLevelBlueChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bc -= value;
+                this.img1SetupLevelBlueChanged -= value;
             }
         }
 
@@ -255,12 +250,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bd += value;
+                this.img1SetupLevelYChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bd -= value;
+                this.img1SetupLevelYChanged -= value;
             }
         }
         
@@ -269,12 +264,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.be += value;
+                this.img1AGCSelectChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.be -= value;
+                this.img1AGCSelectChanged -= value;
             }
         }
         
@@ -283,12 +278,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bf += value;
+                this.img1AGCReferenceChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bf -= value;
+                this.img1AGCReferenceChanged -= value;
             }
         }
 
@@ -297,12 +292,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bg += value;
+                this.img1KneeModeChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bg -= value;
+                this.img1KneeModeChanged -= value;
             }
         }
         
@@ -311,12 +306,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bh += value;
+                this.img1KneeSlopeGreenChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bh -= value;
+                this.img1KneeSlopeGreenChanged -= value;
             }
         }
         
@@ -325,12 +320,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bi += value;
+                this.img1KneeSlopeRedChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bi -= value;
+                this.img1KneeSlopeRedChanged -= value;
             }
         }
         
@@ -339,12 +334,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bj += value;
+                this.img1KneeSlopeBlueChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bj -= value;
+                this.img1KneeSlopeBlueChanged -= value;
             }
         }
 
@@ -353,12 +348,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bk += value;
+                this.img1KneeSlopeYChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bk -= value;
+                this.img1KneeSlopeYChanged -= value;
             }
         }
         
@@ -367,12 +362,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bl += value;
+                this.img1KneePointGreenChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bl -= value;
+                this.img1KneePointGreenChanged -= value;
             }
         }
         
@@ -381,12 +376,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bm += value;
+                this.img1KneePointRedChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bm -= value;
+                this.img1KneePointRedChanged -= value;
             }
         }
         
@@ -395,12 +390,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bn += value;
+                this.img1KneePointBlueChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bn -= value;
+                this.img1KneePointBlueChanged -= value;
             }
         }
 
@@ -409,12 +404,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bo += value;
+                this.img1KneePointYChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bo -= value;
+                this.img1KneePointYChanged -= value;
             }
         }
         
@@ -423,12 +418,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bp += value;
+                this.img1ShadingCorrectionModeChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bp -= value;
+                this.img1ShadingCorrectionModeChanged -= value;
             }
         }
 
@@ -437,12 +432,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bq += value;
+                this.img1ProcessBypassChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bq -= value;
+                this.img1ProcessBypassChanged -= value;
             }
         }
         
@@ -451,12 +446,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.br += value;
+                this.img1RCTFVALTypeChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.br -= value;
+                this.img1RCTFVALTypeChanged -= value;
             }
         }
         
@@ -465,12 +460,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bs += value;
+                this.img1CenterMarkerChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bs -= value;
+                this.img1CenterMarkerChanged -= value;
             }
         }
         
@@ -484,12 +479,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bt += value;
+                this.img2ImagerTypeChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bt -= value;
+                this.img2ImagerTypeChanged -= value;
             }
         }
 
@@ -498,12 +493,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bu += value;
+                this.img2ShutterModeChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bu -= value;
+                this.img2ShutterModeChanged -= value;
             }
         }
         
@@ -512,12 +507,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bv += value;
+                this.img2ShutterSpeedChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bv -= value;
+                this.img2ShutterSpeedChanged -= value;
             }
         }
         
@@ -526,12 +521,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bw += value;
+                this.img2ProgrammableExposureChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bw -= value;
+                this.img2ProgrammableExposureChanged -= value;
             }
         }
         
@@ -540,30 +535,26 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bx += value;
+                this.img2TriggerModeChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bx -= value;
+                this.img2TriggerModeChanged -= value;
             }
         }
         
-        /// <summary>
-        /// The IMG2 smearless event uses bz, so by is skipped in the sequence. Any change to the
-        /// wiring here has to keep the field names exactly as they appear in the accessors.
-        /// </summary>
         public event System.EventHandler IMG2SmearlessChanged
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.bz += value;
+                this.img2SmearlessChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.bz -= value;
+                this.img2SmearlessChanged -= value;
             }
         }
 
@@ -572,12 +563,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ca += value;
+                this.img2TriggerPolarityChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ca -= value;
+                this.img2TriggerPolarityChanged -= value;
             }
         }
         
@@ -586,12 +577,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.cb += value;
+                this.img2TriggerInputChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.cb -= value;
+                this.img2TriggerInputChanged -= value;
             }
         }
 
@@ -600,12 +591,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.cc += value;
+                this.img2ScanningFormatChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.cc -= value;
+                this.img2ScanningFormatChanged -= value;
             }
         }
         
@@ -614,12 +605,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.cd += value;
+                this.img2OutputSelectChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.cd -= value;
+                this.img2OutputSelectChanged -= value;
             }
         }
         
@@ -628,12 +619,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ce += value;
+                this.img2WhiteBalanceModeChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ce -= value;
+                this.img2WhiteBalanceModeChanged -= value;
             }
         }
         
@@ -642,12 +633,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.cf += value;
+                this.img2GainMasterChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.cf -= value;
+                this.img2GainMasterChanged -= value;
             }
         }
 
@@ -656,12 +647,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.cg += value;
+                this.img2GainRedChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.cg -= value;
+                this.img2GainRedChanged -= value;
             }
         }
         
@@ -670,12 +661,12 @@ namespace AxXElvimexCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ch += value;
+                this.img2GainBlueChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ch -= value;
+                this.img2GainBlueChanged -= value;
             }
         }
         /// <summary>

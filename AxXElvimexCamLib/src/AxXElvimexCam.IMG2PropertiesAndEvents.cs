@@ -387,14 +387,14 @@ namespace AxXElvimexCamLib {
             add {
                 // Delegate combination builds a new delegate rather than changing the old one.
                 // Subscribing the same handler twice makes it run twice per notification.
-                this.a += value;
+                this.img2AWBAreaChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
                 // Removing a handler that was never added leaves the field unchanged and does not
                 // throw. When the last handler is removed the field becomes null, so any code that
                 // raises the event has to allow for null.
-                this.a -= value;
+                this.img2AWBAreaChanged -= value;
             }
         }
         
@@ -405,66 +405,66 @@ namespace AxXElvimexCamLib {
         public event System.EventHandler IMG2SetupLevelGreenChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.b += value;
+                this.img2SetupLevelGreenChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.b -= value;
+                this.img2SetupLevelGreenChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2SetupLevelRedChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.c += value;
+                this.img2SetupLevelRedChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.c -= value;
+                this.img2SetupLevelRedChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2SetupLevelBlueChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.d += value;
+                this.img2SetupLevelBlueChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.d -= value;
+                this.img2SetupLevelBlueChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2SetupLevelYChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.f += value;
+                this.img2SetupLevelYChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.f -= value;
+                this.img2SetupLevelYChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2AGCSelectChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.g += value;
+                this.img2AGCSelectChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.g -= value;
+                this.img2AGCSelectChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2AGCReferenceChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.h += value;
+                this.img2AGCReferenceChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.h -= value;
+                this.img2AGCReferenceChanged -= value;
             }
         }
         
@@ -475,143 +475,143 @@ namespace AxXElvimexCamLib {
         public event System.EventHandler IMG2KneeModeChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.i += value;
+                this.img2KneeModeChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.i -= value;
+                this.img2KneeModeChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2KneeSlopeGreenChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.j += value;
+                this.img2KneeSlopeGreenChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.j -= value;
+                this.img2KneeSlopeGreenChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2KneeSlopeRedChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.k += value;
+                this.img2KneeSlopeRedChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.k -= value;
+                this.img2KneeSlopeRedChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2KneeSlopeBlueChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.l += value;
+                this.img2KneeSlopeBlueChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.l -= value;
+                this.img2KneeSlopeBlueChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2KneeSlopeYChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.m += value;
+                this.img2KneeSlopeYChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.m -= value;
+                this.img2KneeSlopeYChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2KneePointGreenChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.n += value;
+                this.img2KneePointGreenChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.n -= value;
+                this.img2KneePointGreenChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2KneePointRedChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.o += value;
+                this.img2KneePointRedChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.o -= value;
+                this.img2KneePointRedChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2KneePointBlueChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.p += value;
+                this.img2KneePointBlueChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.p -= value;
+                this.img2KneePointBlueChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2KneePointYChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.q += value;
+                this.img2KneePointYChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.q -= value;
+                this.img2KneePointYChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2ShadingCorrectionModeChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.r += value;
+                this.img2ShadingCorrectionModeChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.r -= value;
+                this.img2ShadingCorrectionModeChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2ProcessBypassChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.s += value;
+                this.img2ProcessBypassChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.s -= value;
+                this.img2ProcessBypassChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2RCTFVALTypeChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.t += value;
+                this.img2RCTFVALTypeChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.t -= value;
+                this.img2RCTFVALTypeChanged -= value;
             }
         }
         
         public event System.EventHandler IMG2CenterMarkerChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.u += value;
+                this.img2CenterMarkerChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.u -= value;
+                this.img2CenterMarkerChanged -= value;
             }
         }
         
@@ -622,22 +622,22 @@ namespace AxXElvimexCamLib {
         public event System.EventHandler OnlineStatusChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.v += value;
+                this.onlineStatusChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.v -= value;
+                this.onlineStatusChanged -= value;
             }
         }
         
         public event System.EventHandler SynchronizationStatusChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.w += value;
+                this.synchronizationStatusChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.w -= value;
+                this.synchronizationStatusChanged -= value;
             }
         }
         
@@ -648,33 +648,33 @@ namespace AxXElvimexCamLib {
         public event System.EventHandler SendingToCameraStatusChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.x += value;
+                this.sendingToCameraStatusChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.x -= value;
+                this.sendingToCameraStatusChanged -= value;
             }
         }
         
         public event System.EventHandler ReceivingFromCameraStatusChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.y += value;
+                this.receivingFromCameraStatusChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.y -= value;
+                this.receivingFromCameraStatusChanged -= value;
             }
         }
         
         public event System.EventHandler CommPortChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.z += value;
+                this.commPortChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.z -= value;
+                this.commPortChanged -= value;
             }
         }
         
@@ -685,110 +685,110 @@ namespace AxXElvimexCamLib {
         public event System.EventHandler ModelNameChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.aa += value;
+                this.modelNameChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.aa -= value;
+                this.modelNameChanged -= value;
             }
         }
         
         public event System.EventHandler CameraIDChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.ab += value;
+                this.cameraIDChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.ab -= value;
+                this.cameraIDChanged -= value;
             }
         }
         
         public event System.EventHandler FirmwareVersionChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.ac += value;
+                this.firmwareVersionChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.ac -= value;
+                this.firmwareVersionChanged -= value;
             }
         }
         
         public event System.EventHandler FPGAVersionChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.ad += value;
+                this.fpgaVersionChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.ad -= value;
+                this.fpgaVersionChanged -= value;
             }
         }
         
         public event System.EventHandler UserIDChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.ae += value;
+                this.userIDChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.ae -= value;
+                this.userIDChanged -= value;
             }
         }
         
         public event System.EventHandler HighFrameRateChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.af += value;
+                this.highFrameRateChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.af -= value;
+                this.highFrameRateChanged -= value;
             }
         }
         
         public event System.EventHandler ImageSynchronousChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.ag += value;
+                this.imageSynchronousChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.ag -= value;
+                this.imageSynchronousChanged -= value;
             }
         }
         
         public event System.EventHandler EEPROMAreaChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.ah += value;
+                this.eepromAreaChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.ah -= value;
+                this.eepromAreaChanged -= value;
             }
         }
         
         public event System.EventHandler VBinningChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.ai += value;
+                this.vBinningChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.ai -= value;
+                this.vBinningChanged -= value;
             }
         }
         
         public event System.EventHandler AYBAreaChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.aj += value;
+                this.aybAreaChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.aj -= value;
+                this.aybAreaChanged -= value;
             }
         }
         
@@ -799,25 +799,25 @@ namespace AxXElvimexCamLib {
         public event System.EventHandler IMG1ImagerTypeChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.ak += value;
+                this.img1ImagerTypeChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.ak -= value;
+                this.img1ImagerTypeChanged -= value;
             }
         }
         
         public event System.EventHandler IMG1ShutterModeChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.al += value;
+                this.img1ShutterModeChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
                 // Each remove accessor mirrors its add accessor and uses the same field. Keeping
                 // the two paired is what lets a handler that was subscribed actually be
                 // unsubscribed.
-                this.al -= value;
+                this.img1ShutterModeChanged -= value;
             }
         }
     }

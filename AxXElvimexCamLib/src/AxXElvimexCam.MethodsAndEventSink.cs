@@ -482,122 +482,122 @@ namespace AxXElvimexCamLib {
         /// control.
         /// </summary>
         internal void RaiseOnIMG2AWBAreaChanged(object sender, System.EventArgs e) {
-            if ((this.a != null)) {
-                this.a(sender, e);
+            if ((this.img2AWBAreaChanged != null)) {
+                this.img2AWBAreaChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2SetupLevelGreenChanged(object sender, System.EventArgs e) {
-            if ((this.b != null)) {
-                this.b(sender, e);
+            if ((this.img2SetupLevelGreenChanged != null)) {
+                this.img2SetupLevelGreenChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2SetupLevelRedChanged(object sender, System.EventArgs e) {
-            if ((this.c != null)) {
-                this.c(sender, e);
+            if ((this.img2SetupLevelRedChanged != null)) {
+                this.img2SetupLevelRedChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2SetupLevelBlueChanged(object sender, System.EventArgs e) {
-            if ((this.d != null)) {
-                this.d(sender, e);
+            if ((this.img2SetupLevelBlueChanged != null)) {
+                this.img2SetupLevelBlueChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2SetupLevelYChanged(object sender, System.EventArgs e) {
-            if ((this.f != null)) {
-                this.f(sender, e);
+            if ((this.img2SetupLevelYChanged != null)) {
+                this.img2SetupLevelYChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2AGCSelectChanged(object sender, System.EventArgs e) {
-            if ((this.g != null)) {
-                this.g(sender, e);
+            if ((this.img2AGCSelectChanged != null)) {
+                this.img2AGCSelectChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2AGCReferenceChanged(object sender, System.EventArgs e) {
-            if ((this.h != null)) {
-                this.h(sender, e);
+            if ((this.img2AGCReferenceChanged != null)) {
+                this.img2AGCReferenceChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneeModeChanged(object sender, System.EventArgs e) {
-            if ((this.i != null)) {
-                this.i(sender, e);
+            if ((this.img2KneeModeChanged != null)) {
+                this.img2KneeModeChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneeSlopeGreenChanged(object sender, System.EventArgs e) {
-            if ((this.j != null)) {
-                this.j(sender, e);
+            if ((this.img2KneeSlopeGreenChanged != null)) {
+                this.img2KneeSlopeGreenChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneeSlopeRedChanged(object sender, System.EventArgs e) {
-            if ((this.k != null)) {
-                this.k(sender, e);
+            if ((this.img2KneeSlopeRedChanged != null)) {
+                this.img2KneeSlopeRedChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneeSlopeBlueChanged(object sender, System.EventArgs e) {
-            if ((this.l != null)) {
-                this.l(sender, e);
+            if ((this.img2KneeSlopeBlueChanged != null)) {
+                this.img2KneeSlopeBlueChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneeSlopeYChanged(object sender, System.EventArgs e) {
-            if ((this.m != null)) {
-                this.m(sender, e);
+            if ((this.img2KneeSlopeYChanged != null)) {
+                this.img2KneeSlopeYChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneePointGreenChanged(object sender, System.EventArgs e) {
-            if ((this.n != null)) {
-                this.n(sender, e);
+            if ((this.img2KneePointGreenChanged != null)) {
+                this.img2KneePointGreenChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneePointRedChanged(object sender, System.EventArgs e) {
-            if ((this.o != null)) {
-                this.o(sender, e);
+            if ((this.img2KneePointRedChanged != null)) {
+                this.img2KneePointRedChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneePointBlueChanged(object sender, System.EventArgs e) {
-            if ((this.p != null)) {
-                this.p(sender, e);
+            if ((this.img2KneePointBlueChanged != null)) {
+                this.img2KneePointBlueChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2KneePointYChanged(object sender, System.EventArgs e) {
-            if ((this.q != null)) {
-                this.q(sender, e);
+            if ((this.img2KneePointYChanged != null)) {
+                this.img2KneePointYChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2ShadingCorrectionModeChanged(object sender, System.EventArgs e) {
-            if ((this.r != null)) {
-                this.r(sender, e);
+            if ((this.img2ShadingCorrectionModeChanged != null)) {
+                this.img2ShadingCorrectionModeChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2ProcessBypassChanged(object sender, System.EventArgs e) {
-            if ((this.s != null)) {
-                this.s(sender, e);
+            if ((this.img2ProcessBypassChanged != null)) {
+                this.img2ProcessBypassChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2RCTFVALTypeChanged(object sender, System.EventArgs e) {
-            if ((this.t != null)) {
-                this.t(sender, e);
+            if ((this.img2RCTFVALTypeChanged != null)) {
+                this.img2RCTFVALTypeChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2CenterMarkerChanged(object sender, System.EventArgs e) {
-            if ((this.u != null)) {
-                this.u(sender, e);
+            if ((this.img2CenterMarkerChanged != null)) {
+                this.img2CenterMarkerChanged(sender, e);
             }
         }
 
@@ -606,8 +606,8 @@ namespace AxXElvimexCamLib {
         /// attribute changes how it is raised at run time.
         /// </summary>
         internal void RaiseOnOnlineStatusChanged(object sender, System.EventArgs e) {
-            if ((this.v != null)) {
-                this.v(sender, e);
+            if ((this.onlineStatusChanged != null)) {
+                this.onlineStatusChanged(sender, e);
             }
         }
 
@@ -617,86 +617,86 @@ namespace AxXElvimexCamLib {
         /// state must be read again after subscribing.
         /// </summary>
         internal void RaiseOnSynchronizationStatusChanged(object sender, System.EventArgs e) {
-            if ((this.w != null)) {
-                this.w(sender, e);
+            if ((this.synchronizationStatusChanged != null)) {
+                this.synchronizationStatusChanged(sender, e);
             }
         }
 
         internal void RaiseOnSendingToCameraStatusChanged(object sender, System.EventArgs e) {
-            if ((this.x != null)) {
-                this.x(sender, e);
+            if ((this.sendingToCameraStatusChanged != null)) {
+                this.sendingToCameraStatusChanged(sender, e);
             }
         }
 
         internal void RaiseOnReceivingFromCameraStatusChanged(object sender, System.EventArgs e) {
-            if ((this.y != null)) {
-                this.y(sender, e);
+            if ((this.receivingFromCameraStatusChanged != null)) {
+                this.receivingFromCameraStatusChanged(sender, e);
             }
         }
 
         internal void RaiseOnCommPortChanged(object sender, System.EventArgs e) {
-            if ((this.z != null)) {
-                this.z(sender, e);
+            if ((this.commPortChanged != null)) {
+                this.commPortChanged(sender, e);
             }
         }
 
         internal void RaiseOnModelNameChanged(object sender, System.EventArgs e) {
-            if ((this.aa != null)) {
-                this.aa(sender, e);
+            if ((this.modelNameChanged != null)) {
+                this.modelNameChanged(sender, e);
             }
         }
 
         internal void RaiseOnCameraIDChanged(object sender, System.EventArgs e) {
-            if ((this.ab != null)) {
-                this.ab(sender, e);
+            if ((this.cameraIDChanged != null)) {
+                this.cameraIDChanged(sender, e);
             }
         }
 
         internal void RaiseOnFirmwareVersionChanged(object sender, System.EventArgs e) {
-            if ((this.ac != null)) {
-                this.ac(sender, e);
+            if ((this.firmwareVersionChanged != null)) {
+                this.firmwareVersionChanged(sender, e);
             }
         }
 
         internal void RaiseOnFPGAVersionChanged(object sender, System.EventArgs e) {
-            if ((this.ad != null)) {
-                this.ad(sender, e);
+            if ((this.fpgaVersionChanged != null)) {
+                this.fpgaVersionChanged(sender, e);
             }
         }
 
         internal void RaiseOnUserIDChanged(object sender, System.EventArgs e) {
-            if ((this.ae != null)) {
-                this.ae(sender, e);
+            if ((this.userIDChanged != null)) {
+                this.userIDChanged(sender, e);
             }
         }
 
         internal void RaiseOnHighFrameRateChanged(object sender, System.EventArgs e) {
-            if ((this.af != null)) {
-                this.af(sender, e);
+            if ((this.highFrameRateChanged != null)) {
+                this.highFrameRateChanged(sender, e);
             }
         }
 
         internal void RaiseOnImageSynchronousChanged(object sender, System.EventArgs e) {
-            if ((this.ag != null)) {
-                this.ag(sender, e);
+            if ((this.imageSynchronousChanged != null)) {
+                this.imageSynchronousChanged(sender, e);
             }
         }
 
         internal void RaiseOnEEPROMAreaChanged(object sender, System.EventArgs e) {
-            if ((this.ah != null)) {
-                this.ah(sender, e);
+            if ((this.eepromAreaChanged != null)) {
+                this.eepromAreaChanged(sender, e);
             }
         }
 
         internal void RaiseOnVBinningChanged(object sender, System.EventArgs e) {
-            if ((this.ai != null)) {
-                this.ai(sender, e);
+            if ((this.vBinningChanged != null)) {
+                this.vBinningChanged(sender, e);
             }
         }
 
         internal void RaiseOnAYBAreaChanged(object sender, System.EventArgs e) {
-            if ((this.aj != null)) {
-                this.aj(sender, e);
+            if ((this.aybAreaChanged != null)) {
+                this.aybAreaChanged(sender, e);
             }
         }
 
@@ -705,206 +705,206 @@ namespace AxXElvimexCamLib {
         /// subscribing to one imager's event never delivers the other imager's changes.
         /// </summary>
         internal void RaiseOnIMG1ImagerTypeChanged(object sender, System.EventArgs e) {
-            if ((this.ak != null)) {
-                this.ak(sender, e);
+            if ((this.img1ImagerTypeChanged != null)) {
+                this.img1ImagerTypeChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1ShutterModeChanged(object sender, System.EventArgs e) {
-            if ((this.al != null)) {
-                this.al(sender, e);
+            if ((this.img1ShutterModeChanged != null)) {
+                this.img1ShutterModeChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1ShutterSpeedChanged(object sender, System.EventArgs e) {
-            if ((this.am != null)) {
-                this.am(sender, e);
+            if ((this.img1ShutterSpeedChanged != null)) {
+                this.img1ShutterSpeedChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1ProgrammableExposureChanged(object sender, System.EventArgs e) {
-            if ((this.an != null)) {
-                this.an(sender, e);
+            if ((this.img1ProgrammableExposureChanged != null)) {
+                this.img1ProgrammableExposureChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1TriggerModeChanged(object sender, System.EventArgs e) {
-            if ((this.ao != null)) {
-                this.ao(sender, e);
+            if ((this.img1TriggerModeChanged != null)) {
+                this.img1TriggerModeChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1SmearlessChanged(object sender, System.EventArgs e) {
-            if ((this.ap != null)) {
-                this.ap(sender, e);
+            if ((this.img1SmearlessChanged != null)) {
+                this.img1SmearlessChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1TriggerPolarityChanged(object sender, System.EventArgs e) {
-            if ((this.aq != null)) {
-                this.aq(sender, e);
+            if ((this.img1TriggerPolarityChanged != null)) {
+                this.img1TriggerPolarityChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1TriggerInputChanged(object sender, System.EventArgs e) {
-            if ((this.ar != null)) {
-                this.ar(sender, e);
+            if ((this.img1TriggerInputChanged != null)) {
+                this.img1TriggerInputChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1ScanningFormatChanged(object sender, System.EventArgs e) {
-            if ((this.at != null)) {
-                this.at(sender, e);
+            if ((this.img1ScanningFormatChanged != null)) {
+                this.img1ScanningFormatChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1OutputSelectChanged(object sender, System.EventArgs e) {
-            if ((this.au != null)) {
-                this.au(sender, e);
+            if ((this.img1OutputSelectChanged != null)) {
+                this.img1OutputSelectChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1WhiteBalanceModeChanged(object sender, System.EventArgs e) {
-            if ((this.av != null)) {
-                this.av(sender, e);
+            if ((this.img1WhiteBalanceModeChanged != null)) {
+                this.img1WhiteBalanceModeChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1GainMasterChanged(object sender, System.EventArgs e) {
-            if ((this.aw != null)) {
-                this.aw(sender, e);
+            if ((this.img1GainMasterChanged != null)) {
+                this.img1GainMasterChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1GainRedChanged(object sender, System.EventArgs e) {
-            if ((this.ax != null)) {
-                this.ax(sender, e);
+            if ((this.img1GainRedChanged != null)) {
+                this.img1GainRedChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1GainBlueChanged(object sender, System.EventArgs e) {
-            if ((this.ay != null)) {
-                this.ay(sender, e);
+            if ((this.img1GainBlueChanged != null)) {
+                this.img1GainBlueChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1AWBAreaChanged(object sender, System.EventArgs e) {
-            if ((this.az != null)) {
-                this.az(sender, e);
+            if ((this.img1AWBAreaChanged != null)) {
+                this.img1AWBAreaChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1SetupLevelGreenChanged(object sender, System.EventArgs e) {
-            if ((this.ba != null)) {
-                this.ba(sender, e);
+            if ((this.img1SetupLevelGreenChanged != null)) {
+                this.img1SetupLevelGreenChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1SetupLevelRedChanged(object sender, System.EventArgs e) {
-            if ((this.bb != null)) {
-                this.bb(sender, e);
+            if ((this.img1SetupLevelRedChanged != null)) {
+                this.img1SetupLevelRedChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1SetupLevelBlueChanged(object sender, System.EventArgs e) {
-            if ((this.bc != null)) {
-                this.bc(sender, e);
+            if ((this.img1SetupLevelBlueChanged != null)) {
+                this.img1SetupLevelBlueChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1SetupLevelYChanged(object sender, System.EventArgs e) {
-            if ((this.bd != null)) {
-                this.bd(sender, e);
+            if ((this.img1SetupLevelYChanged != null)) {
+                this.img1SetupLevelYChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1AGCSelectChanged(object sender, System.EventArgs e) {
-            if ((this.be != null)) {
-                this.be(sender, e);
+            if ((this.img1AGCSelectChanged != null)) {
+                this.img1AGCSelectChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1AGCReferenceChanged(object sender, System.EventArgs e) {
-            if ((this.bf != null)) {
-                this.bf(sender, e);
+            if ((this.img1AGCReferenceChanged != null)) {
+                this.img1AGCReferenceChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneeModeChanged(object sender, System.EventArgs e) {
-            if ((this.bg != null)) {
-                this.bg(sender, e);
+            if ((this.img1KneeModeChanged != null)) {
+                this.img1KneeModeChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneeSlopeGreenChanged(object sender, System.EventArgs e) {
-            if ((this.bh != null)) {
-                this.bh(sender, e);
+            if ((this.img1KneeSlopeGreenChanged != null)) {
+                this.img1KneeSlopeGreenChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneeSlopeRedChanged(object sender, System.EventArgs e) {
-            if ((this.bi != null)) {
-                this.bi(sender, e);
+            if ((this.img1KneeSlopeRedChanged != null)) {
+                this.img1KneeSlopeRedChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneeSlopeBlueChanged(object sender, System.EventArgs e) {
-            if ((this.bj != null)) {
-                this.bj(sender, e);
+            if ((this.img1KneeSlopeBlueChanged != null)) {
+                this.img1KneeSlopeBlueChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneeSlopeYChanged(object sender, System.EventArgs e) {
-            if ((this.bk != null)) {
-                this.bk(sender, e);
+            if ((this.img1KneeSlopeYChanged != null)) {
+                this.img1KneeSlopeYChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneePointGreenChanged(object sender, System.EventArgs e) {
-            if ((this.bl != null)) {
-                this.bl(sender, e);
+            if ((this.img1KneePointGreenChanged != null)) {
+                this.img1KneePointGreenChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneePointRedChanged(object sender, System.EventArgs e) {
-            if ((this.bm != null)) {
-                this.bm(sender, e);
+            if ((this.img1KneePointRedChanged != null)) {
+                this.img1KneePointRedChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneePointBlueChanged(object sender, System.EventArgs e) {
-            if ((this.bn != null)) {
-                this.bn(sender, e);
+            if ((this.img1KneePointBlueChanged != null)) {
+                this.img1KneePointBlueChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1KneePointYChanged(object sender, System.EventArgs e) {
-            if ((this.bo != null)) {
-                this.bo(sender, e);
+            if ((this.img1KneePointYChanged != null)) {
+                this.img1KneePointYChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1ShadingCorrectionModeChanged(object sender, System.EventArgs e) {
-            if ((this.bp != null)) {
-                this.bp(sender, e);
+            if ((this.img1ShadingCorrectionModeChanged != null)) {
+                this.img1ShadingCorrectionModeChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1ProcessBypassChanged(object sender, System.EventArgs e) {
-            if ((this.bq != null)) {
-                this.bq(sender, e);
+            if ((this.img1ProcessBypassChanged != null)) {
+                this.img1ProcessBypassChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1RCTFVALTypeChanged(object sender, System.EventArgs e) {
-            if ((this.br != null)) {
-                this.br(sender, e);
+            if ((this.img1RCTFVALTypeChanged != null)) {
+                this.img1RCTFVALTypeChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG1CenterMarkerChanged(object sender, System.EventArgs e) {
-            if ((this.bs != null)) {
-                this.bs(sender, e);
+            if ((this.img1CenterMarkerChanged != null)) {
+                this.img1CenterMarkerChanged(sender, e);
             }
         }
 
@@ -913,74 +913,74 @@ namespace AxXElvimexCamLib {
         /// and pass-through.
         /// </summary>
         internal void RaiseOnIMG2ImagerTypeChanged(object sender, System.EventArgs e) {
-            if ((this.bt != null)) {
-                this.bt(sender, e);
+            if ((this.img2ImagerTypeChanged != null)) {
+                this.img2ImagerTypeChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2ShutterModeChanged(object sender, System.EventArgs e) {
-            if ((this.bu != null)) {
-                this.bu(sender, e);
+            if ((this.img2ShutterModeChanged != null)) {
+                this.img2ShutterModeChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2ShutterSpeedChanged(object sender, System.EventArgs e) {
-            if ((this.bv != null)) {
-                this.bv(sender, e);
+            if ((this.img2ShutterSpeedChanged != null)) {
+                this.img2ShutterSpeedChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2ProgrammableExposureChanged(object sender, System.EventArgs e) {
-            if ((this.bw != null)) {
-                this.bw(sender, e);
+            if ((this.img2ProgrammableExposureChanged != null)) {
+                this.img2ProgrammableExposureChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2TriggerModeChanged(object sender, System.EventArgs e) {
-            if ((this.bx != null)) {
-                this.bx(sender, e);
+            if ((this.img2TriggerModeChanged != null)) {
+                this.img2TriggerModeChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2SmearlessChanged(object sender, System.EventArgs e) {
-            if ((this.bz != null)) {
-                this.bz(sender, e);
+            if ((this.img2SmearlessChanged != null)) {
+                this.img2SmearlessChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2TriggerPolarityChanged(object sender, System.EventArgs e) {
-            if ((this.ca != null)) {
-                this.ca(sender, e);
+            if ((this.img2TriggerPolarityChanged != null)) {
+                this.img2TriggerPolarityChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2TriggerInputChanged(object sender, System.EventArgs e) {
-            if ((this.cb != null)) {
-                this.cb(sender, e);
+            if ((this.img2TriggerInputChanged != null)) {
+                this.img2TriggerInputChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2ScanningFormatChanged(object sender, System.EventArgs e) {
-            if ((this.cc != null)) {
-                this.cc(sender, e);
+            if ((this.img2ScanningFormatChanged != null)) {
+                this.img2ScanningFormatChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2OutputSelectChanged(object sender, System.EventArgs e) {
-            if ((this.cd != null)) {
-                this.cd(sender, e);
+            if ((this.img2OutputSelectChanged != null)) {
+                this.img2OutputSelectChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2WhiteBalanceModeChanged(object sender, System.EventArgs e) {
-            if ((this.ce != null)) {
-                this.ce(sender, e);
+            if ((this.img2WhiteBalanceModeChanged != null)) {
+                this.img2WhiteBalanceModeChanged(sender, e);
             }
         }
 
         internal void RaiseOnIMG2GainMasterChanged(object sender, System.EventArgs e) {
-            if ((this.cf != null)) {
-                this.cf(sender, e);
+            if ((this.img2GainMasterChanged != null)) {
+                this.img2GainMasterChanged(sender, e);
             }
         }
     }

@@ -571,9 +571,9 @@ namespace AxXElvimexCamLib
         {
             // The field is null until the first handler subscribes and again after the last one
             // unsubscribes. This check keeps an unobserved change from becoming an exception.
-            if (cg != null)
+            if (img2GainRedChanged != null)
             {
-                cg(sender, e);
+                img2GainRedChanged(sender, e);
             }
         }
 
@@ -585,9 +585,9 @@ namespace AxXElvimexCamLib
         {
             // Skips the call when nothing is subscribed, so a blue-gain notification with no
             // listener does nothing.
-            if (ch != null)
+            if (img2GainBlueChanged != null)
             {
-                ch(sender, e);
+                img2GainBlueChanged(sender, e);
             }
         }
     }
