@@ -5,12 +5,11 @@ namespace XElvimexCamLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only interface: InterfaceType 2 is InterfaceIsIDispatch and TypeLibType 0x1000 is
-    /// the dispatchable flag. Every call goes through IDispatch::Invoke by DispId, not by vtable
+    /// Dispatch-only interface: every call goes through IDispatch::Invoke by DispId, not by vtable
     /// slot. Declaration order and member names therefore do not affect binding, but each DispId
     /// must stay exactly as the control publishes it.
     /// </summary>
-    [ComImport, Guid("3F6EC2F1-739F-484A-8861-DCF51335B355"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("3F6EC2F1-739F-484A-8861-DCF51335B355"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DXElvimexCam
     {
         /// <summary>

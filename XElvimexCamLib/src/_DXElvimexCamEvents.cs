@@ -8,7 +8,7 @@ namespace XElvimexCamLib
     /// by DispId, when a setting or a state changes. The Guid is the IID that
     /// _DXElvimexCamEvents_EventProvider.Init builds from its 16 bytes; the two must agree.
     /// </summary>
-    [ComImport, Guid("5B7F879B-66BB-4CDE-B90E-804EEEA8C079"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("5B7F879B-66BB-4CDE-B90E-804EEEA8C079"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DXElvimexCamEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]

@@ -35,7 +35,7 @@ namespace XElvimexCamLib {
             // exception. In that case m_ConnectionPoint stays null and the calling add tries Init
             // again next time.
             m_ConnectionPointContainer.FindConnectionPoint(ref IID, out tempIConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempIConnectionPoint));
+            m_ConnectionPoint = tempIConnectionPoint;
             // A fresh list replaces any earlier one. Removing the last sink nulls the list
             // together with the connection point, so no live sinks are lost here.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
