@@ -686,8 +686,7 @@ namespace AxXElvimexCamLib
             }
             // The nMinMax argument is forwarded unchanged to the control. The wrapper does not
             // check it, so an unexpected selector value is left for the control to handle.
-            int retVal = this.ocx.AskIMG2ShdingCorrectionResultRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2ShdingCorrectionResultRange(nMinMax);
         }
         
         /// <summary>
@@ -701,8 +700,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskIMG2ShadingCorrectionResultString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2ShadingCorrectionResultString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2ShadingCorrectionResultString(nIndex);
         }
         
         /// <summary>
@@ -719,8 +717,7 @@ namespace AxXElvimexCamLib
             // Because pnResult is passed by ref, the caller's variable is overwritten by the
             // control. Initialising it beforehand is only needed to satisfy C# definite assignment
             // rules.
-            int retVal = this.ocx.DoIMG2OnePushAWB(ref pnResult, nShowResultMessage);
-            return retVal;
+            return this.ocx.DoIMG2OnePushAWB(ref pnResult, nShowResultMessage);
         }
         
         /// <summary>
@@ -734,8 +731,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("DoIMG2ShadingCorrection", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.DoIMG2ShadingCorrection(ref pnResult, nShowResultMessage);
-            return retVal;
+            return this.ocx.DoIMG2ShadingCorrection(ref pnResult, nShowResultMessage);
         }
         
         public virtual int AskIMG2ProcessBypassRange(int nMinMax)
@@ -744,8 +740,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskIMG2ProcessBypassRange", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2ProcessBypassRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2ProcessBypassRange(nMinMax);
         }
         
         public virtual string AskIMG2ProcessBypassString(int nIndex)
@@ -754,8 +749,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskIMG2ProcessBypassString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2ProcessBypassString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2ProcessBypassString(nIndex);
         }
         
         /// <summary>
@@ -768,8 +762,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskIMG2ProcessBypassIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2ProcessBypassIndex(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2ProcessBypassIndex(nMinMax);
         }
         
         /// <summary>
@@ -783,8 +776,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskIMG2RCTFVALTypeRange", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2RCTFVALTypeRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2RCTFVALTypeRange(nMinMax);
         }
         
         public virtual string AskIMG2RCTFVALTypeString(int nIndex)
@@ -793,8 +785,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskIMG2RCTFVALTypeString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2RCTFVALTypeString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2RCTFVALTypeString(nIndex);
         }
         
         public virtual int AskIMG2CenterMarkerRange(int nMinMax)
@@ -803,8 +794,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskIMG2CenterMarkerRange", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2CenterMarkerRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2CenterMarkerRange(nMinMax);
         }
         
         public virtual string AskIMG2CenterMarkerString(int nIndex)
@@ -813,8 +803,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskIMG2CenterMarkerString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2CenterMarkerString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2CenterMarkerString(nIndex);
         }
         
         public virtual int AskVBinningRange(int nMinMax)
@@ -823,8 +812,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskVBinningRange", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskVBinningRange(nMinMax);
-            return retVal;
+            return this.ocx.AskVBinningRange(nMinMax);
         }
         
         public virtual string AskVBinningString(int nIndex)
@@ -833,8 +821,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskVBinningString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskVBinningString(nIndex);
-            return retVal;
+            return this.ocx.AskVBinningString(nIndex);
         }
         
         public virtual int AskAYBAreaRange(int nMinMax)
@@ -843,8 +830,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskAYBAreaRange", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskAYBAreaRange(nMinMax);
-            return retVal;
+            return this.ocx.AskAYBAreaRange(nMinMax);
         }
         
         public virtual string AskAYBAreaString(int nIndex)
@@ -853,8 +839,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskAYBAreaString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskAYBAreaString(nIndex);
-            return retVal;
+            return this.ocx.AskAYBAreaString(nIndex);
         }
         
         public virtual int AskOnePushAYBResultRange(int nMinMax)
@@ -863,8 +848,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskOnePushAYBResultRange", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskOnePushAYBResultRange(nMinMax);
-            return retVal;
+            return this.ocx.AskOnePushAYBResultRange(nMinMax);
         }
         
         public virtual string AskOnePushAYBResultString(int nIndex)
@@ -873,8 +857,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskOnePushAYBResultString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskOnePushAYBResultString(nIndex);
-            return retVal;
+            return this.ocx.AskOnePushAYBResultString(nIndex);
         }
         
         /// <summary>
@@ -887,8 +870,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("DoOnePushAYB", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.DoOnePushAYB(ref pnResult, nShowResultMessage);
-            return retVal;
+            return this.ocx.DoOnePushAYB(ref pnResult, nShowResultMessage);
         }
         
         public virtual bool IsSameImager()
@@ -897,8 +879,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("IsSameImager", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsSameImager();
-            return retVal;
+            return this.ocx.IsSameImager();
         }
         
         /// <summary>
@@ -911,8 +892,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("IsColorImager", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsColorImager(nImager);
-            return retVal;
+            return this.ocx.IsColorImager(nImager);
         }
         
         public virtual int ReadCurrentEEPROMArea()
@@ -921,8 +901,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("ReadCurrentEEPROMArea", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.ReadCurrentEEPROMArea();
-            return retVal;
+            return this.ocx.ReadCurrentEEPROMArea();
         }
         
         public virtual string ReadCurrentEEPROMAreaString()
@@ -931,8 +910,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("ReadCurrentEEPROMAreaString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.ReadCurrentEEPROMAreaString();
-            return retVal;
+            return this.ocx.ReadCurrentEEPROMAreaString();
         }
         
         /// <summary>
@@ -945,8 +923,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("LoadSettings", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.LoadSettings();
-            return retVal;
+            return this.ocx.LoadSettings();
         }
         
         public virtual int StoreSettings()
@@ -955,8 +932,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("StoreSettings", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.StoreSettings();
-            return retVal;
+            return this.ocx.StoreSettings();
         }
         
         /// <summary>
@@ -969,8 +945,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("ReadAllFromCamera", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.ReadAllFromCamera();
-            return retVal;
+            return this.ocx.ReadAllFromCamera();
         }
         
         public virtual int WriteAllToCamera()
@@ -979,8 +954,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("WriteAllToCamera", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.WriteAllToCamera();
-            return retVal;
+            return this.ocx.WriteAllToCamera();
         }
         
         /// <summary>
@@ -994,8 +968,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("ReadAllFromFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.ReadAllFromFile(bstrFileName);
-            return retVal;
+            return this.ocx.ReadAllFromFile(bstrFileName);
         }
         
         public virtual int WriteAllToFile(string bstrFileName)
@@ -1004,8 +977,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("WriteAllToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.WriteAllToFile(bstrFileName);
-            return retVal;
+            return this.ocx.WriteAllToFile(bstrFileName);
         }
         
         /// <summary>
@@ -1018,8 +990,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("WriteCameraDataToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.WriteCameraDataToFile(bstrFileName);
-            return retVal;
+            return this.ocx.WriteCameraDataToFile(bstrFileName);
         }
         
         public virtual int AskCommClassRange(int nMinMax)
@@ -1028,8 +999,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskCommClassRange", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskCommClassRange(nMinMax);
-            return retVal;
+            return this.ocx.AskCommClassRange(nMinMax);
         }
         
         public virtual string AskCommClassString(int nIndex)
@@ -1038,8 +1008,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskCommClassString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskCommClassString(nIndex);
-            return retVal;
+            return this.ocx.AskCommClassString(nIndex);
         }
         
         /// <summary>
@@ -1053,8 +1022,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskCommPortRange", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskCommPortRange(nClass, nMinMax);
-            return retVal;
+            return this.ocx.AskCommPortRange(nClass, nMinMax);
         }
         
         public virtual string AskCommPortString(int nClass, int nIndex)
@@ -1063,8 +1031,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("AskCommPortString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskCommPortString(nClass, nIndex);
-            return retVal;
+            return this.ocx.AskCommPortString(nClass, nIndex);
         }
         
         /// <summary>
@@ -1078,8 +1045,7 @@ namespace AxXElvimexCamLib
             {
                 throw new AxHost.InvalidActiveXStateException("StartCommunication", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.StartCommunication(nClass, nPort);
-            return retVal;
+            return this.ocx.StartCommunication(nClass, nPort);
         }
     }
 }

@@ -18,14 +18,10 @@ namespace AxXElvimexCamLib {
                 // caller which call was made too early. Keep it in step if the method is renamed.
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AutoSelectCommunication", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The flag is copied into a local and passed to the control by value, as the
-            // control's method takes it.
-            int p2 = nShowProgressBar;
             // pnClass and pnPort are passed straight through by reference, so whatever the control
             // writes into them reaches the caller. The int return value comes back from the
             // control untouched, and nothing here checks it.
-            int retVal = this.ocx.AutoSelectCommunication(ref pnClass, ref pnPort, p2);
-            return retVal;
+            return this.ocx.AutoSelectCommunication(ref pnClass, ref pnPort, nShowProgressBar);
         }
         
         /// <summary>
@@ -37,16 +33,14 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1KneePointYRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG1KneePointYRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG1KneePointYRange(nMinMax);
         }
         
         public virtual int AskIMG1ShadingCorrectionModeRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ShadingCorrectionModeRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG1ShadingCorrectionModeRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG1ShadingCorrectionModeRange(nMinMax);
         }
         
         /// <summary>
@@ -58,8 +52,7 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ShadingCorrectionModeString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG1ShadingCorrectionModeString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG1ShadingCorrectionModeString(nIndex);
         }
         
         /// <summary>
@@ -70,8 +63,7 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ShdingCorrectionResultRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG1ShdingCorrectionResultRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG1ShdingCorrectionResultRange(nMinMax);
         }
         
         /// <summary>
@@ -82,8 +74,7 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ShadingCorrectionResultString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG1ShadingCorrectionResultString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG1ShadingCorrectionResultString(nIndex);
         }
 
         /// <summary>
@@ -94,13 +85,10 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoIMG1OnePushAWB", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The result-message flag is copied into a local and passed to the control by value.
-            int p2 = nShowResultMessage;
             // pnResult goes through by reference, so the control's result code lands in the
             // caller's variable. The return value is passed back as is, and this wrapper checks
             // neither value.
-            int retVal = this.ocx.DoIMG1OnePushAWB(ref pnResult, p2);
-            return retVal;
+            return this.ocx.DoIMG1OnePushAWB(ref pnResult, nShowResultMessage);
         }
         
         /// <summary>
@@ -111,30 +99,24 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoIMG1ShadingCorrection", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // Same pattern as the white balance call: the flag is copied into a local and passed
-            // by value.
-            int p2 = nShowResultMessage;
             // pnResult is filled by the control through the reference, and the return value is
             // forwarded unchanged. The wrapper adds no check, retry or translation of either
             // value.
-            int retVal = this.ocx.DoIMG1ShadingCorrection(ref pnResult, p2);
-            return retVal;
+            return this.ocx.DoIMG1ShadingCorrection(ref pnResult, nShowResultMessage);
         }
         
         public virtual int AskIMG1ProcessBypassRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ProcessBypassRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG1ProcessBypassRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG1ProcessBypassRange(nMinMax);
         }
         
         public virtual string AskIMG1ProcessBypassString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ProcessBypassString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG1ProcessBypassString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG1ProcessBypassString(nIndex);
         }
 
         /// <summary>
@@ -145,8 +127,7 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ProcessBypassIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG1ProcessBypassIndex(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG1ProcessBypassIndex(nMinMax);
         }
         
         /// <summary>
@@ -157,32 +138,28 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1RCTFVALTypeRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG1RCTFVALTypeRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG1RCTFVALTypeRange(nMinMax);
         }
         
         public virtual string AskIMG1RCTFVALTypeString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1RCTFVALTypeString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG1RCTFVALTypeString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG1RCTFVALTypeString(nIndex);
         }
         
         public virtual int AskIMG1CenterMarkerRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1CenterMarkerRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG1CenterMarkerRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG1CenterMarkerRange(nMinMax);
         }
         
         public virtual string AskIMG1CenterMarkerString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1CenterMarkerString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG1CenterMarkerString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG1CenterMarkerString(nIndex);
         }
         
         /// <summary>
@@ -193,64 +170,56 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2ImagerTypeRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2ImagerTypeRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2ImagerTypeRange(nMinMax);
         }
         
         public virtual string AskIMG2ImagerTypeString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2ImagerTypeString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2ImagerTypeString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2ImagerTypeString(nIndex);
         }
         
         public virtual int AskIMG2ShutterModeRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2ShutterModeRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2ShutterModeRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2ShutterModeRange(nMinMax);
         }
         
         public virtual string AskIMG2ShutterModeString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2ShutterModeString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2ShutterModeString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2ShutterModeString(nIndex);
         }
         
         public virtual int AskIMG2ShutterSpeedRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2ShutterSpeedRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2ShutterSpeedRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2ShutterSpeedRange(nMinMax);
         }
         
         public virtual string AskIMG2ShutterSpeedString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2ShutterSpeedString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2ShutterSpeedString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2ShutterSpeedString(nIndex);
         }
         
         public virtual int AskIMG2ProgrammableExposureRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2ProgrammableExposureRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2ProgrammableExposureRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2ProgrammableExposureRange(nMinMax);
         }
         
         public virtual int AskIMG2TriggerModeRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2TriggerModeRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2TriggerModeRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2TriggerModeRange(nMinMax);
         }
 
         /// <summary>
@@ -261,88 +230,77 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2TriggerModeIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2TriggerModeIndex(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2TriggerModeIndex(nMinMax);
         }
         
         public virtual string AskIMG2TriggerModeString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2TriggerModeString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2TriggerModeString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2TriggerModeString(nIndex);
         }
         
         public virtual int AskIMG2SmearlessRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2SmearlessRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2SmearlessRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2SmearlessRange(nMinMax);
         }
         
         public virtual string AskIMG2SmearlessString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2SmearlessString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2SmearlessString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2SmearlessString(nIndex);
         }
         
         public virtual int AskIMG2TriggerPolarityRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2TriggerPolarityRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2TriggerPolarityRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2TriggerPolarityRange(nMinMax);
         }
         
         public virtual string AskIMG2TriggerPolarityString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2TriggerPolarityString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2TriggerPolarityString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2TriggerPolarityString(nIndex);
         }
         
         public virtual int AskIMG2TriggerInputRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2TriggerInputRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2TriggerInputRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2TriggerInputRange(nMinMax);
         }
         
         public virtual string AskIMG2TriggerInputString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2TriggerInputString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2TriggerInputString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2TriggerInputString(nIndex);
         }
         
         public virtual int AskIMG2ScanningFormatRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2ScanningFormatRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2ScanningFormatRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2ScanningFormatRange(nMinMax);
         }
         
         public virtual string AskIMG2ScanningFormatString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2ScanningFormatString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2ScanningFormatString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2ScanningFormatString(nIndex);
         }
         
         public virtual int AskIMG2OutputSelectRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2OutputSelectRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2OutputSelectRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2OutputSelectRange(nMinMax);
         }
         
         /// <summary>
@@ -353,32 +311,28 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2OutputSelectIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2OutputSelectIndex(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2OutputSelectIndex(nMinMax);
         }
         
         public virtual string AskIMG2OutputSelectString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2OutputSelectString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2OutputSelectString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2OutputSelectString(nIndex);
         }
 
         public virtual int AskIMG2WhiteBalanceModeRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2WhiteBalanceModeRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2WhiteBalanceModeRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2WhiteBalanceModeRange(nMinMax);
         }
         
         public virtual string AskIMG2WhiteBalanceModeString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2WhiteBalanceModeString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2WhiteBalanceModeString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2WhiteBalanceModeString(nIndex);
         }
         
         /// <summary>
@@ -389,24 +343,21 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2GainMasterRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2GainMasterRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2GainMasterRange(nMinMax);
         }
         
         public virtual int AskIMG2GainRedRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2GainRedRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2GainRedRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2GainRedRange(nMinMax);
         }
         
         public virtual int AskIMG2GainBlueRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2GainBlueRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2GainBlueRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2GainBlueRange(nMinMax);
         }
         
         /// <summary>
@@ -417,32 +368,28 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2OnePushAWBResultRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2OnePushAWBResultRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2OnePushAWBResultRange(nMinMax);
         }
         
         public virtual string AskIMG2OnePushAWBResultString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2OnePushAWBResultString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2OnePushAWBResultString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2OnePushAWBResultString(nIndex);
         }
         
         public virtual int AskIMG2AWBAreaRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2AWBAreaRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2AWBAreaRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2AWBAreaRange(nMinMax);
         }
         
         public virtual string AskIMG2AWBAreaString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2AWBAreaString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2AWBAreaString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2AWBAreaString(nIndex);
         }
         
         /// <summary>
@@ -453,72 +400,63 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2SetupLevelGreenRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2SetupLevelGreenRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2SetupLevelGreenRange(nMinMax);
         }
         
         public virtual int AskIMG2SetupLevelRedRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2SetupLevelRedRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2SetupLevelRedRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2SetupLevelRedRange(nMinMax);
         }
         
         public virtual int AskIMG2SetupLevelBlueRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2SetupLevelBlueRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2SetupLevelBlueRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2SetupLevelBlueRange(nMinMax);
         }
         
         public virtual int AskIMG2SetupLevelYRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2SetupLevelYRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2SetupLevelYRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2SetupLevelYRange(nMinMax);
         }
         
         public virtual int AskIMG2AGCSelectRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2AGCSelectRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2AGCSelectRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2AGCSelectRange(nMinMax);
         }
         
         public virtual string AskIMG2AGCSelectString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2AGCSelectString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2AGCSelectString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2AGCSelectString(nIndex);
         }
         
         public virtual int AskIMG2AGCReferenceRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2AGCReferenceRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2AGCReferenceRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2AGCReferenceRange(nMinMax);
         }
         
         public virtual int AskIMG2KneeRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2KneeRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2KneeRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2KneeRange(nMinMax);
         }
         
         public virtual string AskIMG2KneeString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2KneeString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2KneeString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2KneeString(nIndex);
         }
         
         /// <summary>
@@ -529,64 +467,56 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2KneeSlopeGreenRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2KneeSlopeGreenRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2KneeSlopeGreenRange(nMinMax);
         }
         
         public virtual int AskIMG2KneeSlopeRedRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2KneeSlopeRedRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2KneeSlopeRedRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2KneeSlopeRedRange(nMinMax);
         }
         
         public virtual int AskIMG2KneeSlopeBlueRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2KneeSlopeBlueRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2KneeSlopeBlueRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2KneeSlopeBlueRange(nMinMax);
         }
         
         public virtual int AskIMG2KneeSlopeYRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2KneeSlopeYRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2KneeSlopeYRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2KneeSlopeYRange(nMinMax);
         }
         
         public virtual int AskIMG2KneePointGreenRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2KneePointGreenRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2KneePointGreenRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2KneePointGreenRange(nMinMax);
         }
         
         public virtual int AskIMG2KneePointRedRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2KneePointRedRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2KneePointRedRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2KneePointRedRange(nMinMax);
         }
         
         public virtual int AskIMG2KneePointBlueRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2KneePointBlueRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2KneePointBlueRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2KneePointBlueRange(nMinMax);
         }
         
         public virtual int AskIMG2KneePointYRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2KneePointYRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2KneePointYRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2KneePointYRange(nMinMax);
         }
         
         /// <summary>
@@ -597,16 +527,14 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2ShadingCorrectionModeRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG2ShadingCorrectionModeRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG2ShadingCorrectionModeRange(nMinMax);
         }
         
         public virtual string AskIMG2ShadingCorrectionModeString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG2ShadingCorrectionModeString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG2ShadingCorrectionModeString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG2ShadingCorrectionModeString(nIndex);
         }
         
         /// <summary>
@@ -630,8 +558,7 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CheckOnline", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CheckOnline();
-            return retVal;
+            return this.ocx.CheckOnline();
         }
         
         /// <summary>
@@ -642,8 +569,7 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CheckSynchronized", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CheckSynchronized();
-            return retVal;
+            return this.ocx.CheckSynchronized();
         }
         
         /// <summary>
@@ -654,8 +580,7 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CheckSending", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CheckSending();
-            return retVal;
+            return this.ocx.CheckSending();
         }
         
         /// <summary>
@@ -666,8 +591,7 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CheckReceiving", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CheckReceiving();
-            return retVal;
+            return this.ocx.CheckReceiving();
         }
         
         /// <summary>
@@ -678,16 +602,14 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskHighFrameRateRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskHighFrameRateRange(nMinMax);
-            return retVal;
+            return this.ocx.AskHighFrameRateRange(nMinMax);
         }
         
         public virtual string AskHighFrameRateString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskHighFrameRateString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskHighFrameRateString(nIndex);
-            return retVal;
+            return this.ocx.AskHighFrameRateString(nIndex);
         }
         
         /// <summary>
@@ -698,16 +620,14 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskImagerSynchroModeRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskImagerSynchroModeRange(nMinMax);
-            return retVal;
+            return this.ocx.AskImagerSynchroModeRange(nMinMax);
         }
         
         public virtual string AskImagerSynchroModeString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskImagerSynchroModeString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskImagerSynchroModeString(nIndex);
-            return retVal;
+            return this.ocx.AskImagerSynchroModeString(nIndex);
         }
 
         /// <summary>
@@ -718,16 +638,14 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskEEPROMAreaRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskEEPROMAreaRange(nMinMax);
-            return retVal;
+            return this.ocx.AskEEPROMAreaRange(nMinMax);
         }
         
         public virtual string AskEEPROMAreaString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskEEPROMAreaString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskEEPROMAreaString(nIndex);
-            return retVal;
+            return this.ocx.AskEEPROMAreaString(nIndex);
         }
         
         /// <summary>
@@ -738,24 +656,21 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ImagerTypeRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG1ImagerTypeRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG1ImagerTypeRange(nMinMax);
         }
         
         public virtual string AskIMG1ImagerTypeString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ImagerTypeString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AskIMG1ImagerTypeString(nIndex);
-            return retVal;
+            return this.ocx.AskIMG1ImagerTypeString(nIndex);
         }
         
         public virtual int AskIMG1ShutterModeRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ShutterModeRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AskIMG1ShutterModeRange(nMinMax);
-            return retVal;
+            return this.ocx.AskIMG1ShutterModeRange(nMinMax);
         }
     }
 }

@@ -13,8 +13,7 @@ namespace AxXElvimexCamLib {
                 // tell which query ran without a live control.
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ShutterModeString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.AskIMG1ShutterModeString(nIndex);
-            return returnValue;
+            return this.ocx.AskIMG1ShutterModeString(nIndex);
         }
 
         /// <summary>
@@ -26,8 +25,7 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ShutterSpeedRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1ShutterSpeedRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1ShutterSpeedRange(nMinMax);
         }
 
         /// <summary>
@@ -39,8 +37,7 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ShutterSpeedString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.AskIMG1ShutterSpeedString(nIndex);
-            return returnValue;
+            return this.ocx.AskIMG1ShutterSpeedString(nIndex);
         }
 
         /// <summary>
@@ -50,8 +47,7 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ProgrammableExposureRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1ProgrammableExposureRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1ProgrammableExposureRange(nMinMax);
         }
 
         /// <summary>
@@ -62,8 +58,7 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1TriggerModeRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1TriggerModeRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1TriggerModeRange(nMinMax);
         }
 
         /// <summary>
@@ -74,16 +69,14 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1TriggerModeIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1TriggerModeIndex(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1TriggerModeIndex(nMinMax);
         }
 
         public virtual string AskIMG1TriggerModeString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1TriggerModeString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.AskIMG1TriggerModeString(nIndex);
-            return returnValue;
+            return this.ocx.AskIMG1TriggerModeString(nIndex);
         }
 
         /// <summary>
@@ -93,16 +86,14 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1SmearlessRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1SmearlessRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1SmearlessRange(nMinMax);
         }
 
         public virtual string AskIMG1SmearlessString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1SmearlessString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.AskIMG1SmearlessString(nIndex);
-            return returnValue;
+            return this.ocx.AskIMG1SmearlessString(nIndex);
         }
 
         /// <summary>
@@ -112,16 +103,14 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1TriggerPolarityRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1TriggerPolarityRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1TriggerPolarityRange(nMinMax);
         }
 
         public virtual string AskIMG1TriggerPolarityString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1TriggerPolarityString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.AskIMG1TriggerPolarityString(nIndex);
-            return returnValue;
+            return this.ocx.AskIMG1TriggerPolarityString(nIndex);
         }
 
         /// <summary>
@@ -131,16 +120,14 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1TriggerInputRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1TriggerInputRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1TriggerInputRange(nMinMax);
         }
 
         public virtual string AskIMG1TriggerInputString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1TriggerInputString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.AskIMG1TriggerInputString(nIndex);
-            return returnValue;
+            return this.ocx.AskIMG1TriggerInputString(nIndex);
         }
 
         /// <summary>
@@ -150,16 +137,14 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ScanningFormatRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1ScanningFormatRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1ScanningFormatRange(nMinMax);
         }
 
         public virtual string AskIMG1ScanningFormatString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1ScanningFormatString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.AskIMG1ScanningFormatString(nIndex);
-            return returnValue;
+            return this.ocx.AskIMG1ScanningFormatString(nIndex);
         }
 
         /// <summary>
@@ -169,8 +154,7 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1OutputSelectRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1OutputSelectRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1OutputSelectRange(nMinMax);
         }
 
         /// <summary>
@@ -181,16 +165,14 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1OutputSelectIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1OutputSelectIndex(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1OutputSelectIndex(nMinMax);
         }
 
         public virtual string AskIMG1OutputSelectString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1OutputSelectString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.AskIMG1OutputSelectString(nIndex);
-            return returnValue;
+            return this.ocx.AskIMG1OutputSelectString(nIndex);
         }
 
         /// <summary>
@@ -200,16 +182,14 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1WhiteBalanceModeRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1WhiteBalanceModeRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1WhiteBalanceModeRange(nMinMax);
         }
 
         public virtual string AskIMG1WhiteBalanceModeString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1WhiteBalanceModeString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.AskIMG1WhiteBalanceModeString(nIndex);
-            return returnValue;
+            return this.ocx.AskIMG1WhiteBalanceModeString(nIndex);
         }
 
         /// <summary>
@@ -220,24 +200,21 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1GainMasterRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1GainMasterRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1GainMasterRange(nMinMax);
         }
 
         public virtual int AskIMG1GainRedRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1GainRedRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1GainRedRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1GainRedRange(nMinMax);
         }
 
         public virtual int AskIMG1GainBlueRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1GainBlueRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1GainBlueRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1GainBlueRange(nMinMax);
         }
 
         /// <summary>
@@ -248,16 +225,14 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1OnePushAWBResultRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1OnePushAWBResultRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1OnePushAWBResultRange(nMinMax);
         }
 
         public virtual string AskIMG1OnePushAWBResultString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1OnePushAWBResultString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.AskIMG1OnePushAWBResultString(nIndex);
-            return returnValue;
+            return this.ocx.AskIMG1OnePushAWBResultString(nIndex);
         }
 
         /// <summary>
@@ -268,16 +243,14 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1AWBAreaRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1AWBAreaRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1AWBAreaRange(nMinMax);
         }
 
         public virtual string AskIMG1AWBAreaString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1AWBAreaString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.AskIMG1AWBAreaString(nIndex);
-            return returnValue;
+            return this.ocx.AskIMG1AWBAreaString(nIndex);
         }
 
         /// <summary>
@@ -288,32 +261,28 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1SetupLevelGreenRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1SetupLevelGreenRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1SetupLevelGreenRange(nMinMax);
         }
 
         public virtual int AskIMG1SetupLevelRedRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1SetupLevelRedRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1SetupLevelRedRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1SetupLevelRedRange(nMinMax);
         }
 
         public virtual int AskIMG1SetupLevelBlueRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1SetupLevelBlueRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1SetupLevelBlueRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1SetupLevelBlueRange(nMinMax);
         }
 
         public virtual int AskIMG1SetupLevelYRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1SetupLevelYRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1SetupLevelYRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1SetupLevelYRange(nMinMax);
         }
 
         /// <summary>
@@ -323,24 +292,21 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1AGCSelectRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1AGCSelectRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1AGCSelectRange(nMinMax);
         }
 
         public virtual string AskIMG1AGCSelectString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1AGCSelectString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.AskIMG1AGCSelectString(nIndex);
-            return returnValue;
+            return this.ocx.AskIMG1AGCSelectString(nIndex);
         }
 
         public virtual int AskIMG1AGCReferenceRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1AGCReferenceRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1AGCReferenceRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1AGCReferenceRange(nMinMax);
         }
 
         /// <summary>
@@ -351,16 +317,14 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1KneeRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1KneeRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1KneeRange(nMinMax);
         }
 
         public virtual string AskIMG1KneeString(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1KneeString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.AskIMG1KneeString(nIndex);
-            return returnValue;
+            return this.ocx.AskIMG1KneeString(nIndex);
         }
 
         /// <summary>
@@ -370,32 +334,28 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1KneeSlopeGreenRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1KneeSlopeGreenRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1KneeSlopeGreenRange(nMinMax);
         }
 
         public virtual int AskIMG1KneeSlopeRedRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1KneeSlopeRedRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1KneeSlopeRedRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1KneeSlopeRedRange(nMinMax);
         }
 
         public virtual int AskIMG1KneeSlopeBlueRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1KneeSlopeBlueRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1KneeSlopeBlueRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1KneeSlopeBlueRange(nMinMax);
         }
 
         public virtual int AskIMG1KneeSlopeYRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1KneeSlopeYRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1KneeSlopeYRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1KneeSlopeYRange(nMinMax);
         }
 
         /// <summary>
@@ -406,24 +366,21 @@ namespace AxXElvimexCamLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1KneePointGreenRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1KneePointGreenRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1KneePointGreenRange(nMinMax);
         }
 
         public virtual int AskIMG1KneePointRedRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1KneePointRedRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1KneePointRedRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1KneePointRedRange(nMinMax);
         }
 
         public virtual int AskIMG1KneePointBlueRange(int nMinMax) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AskIMG1KneePointBlueRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AskIMG1KneePointBlueRange(nMinMax);
-            return returnValue;
+            return this.ocx.AskIMG1KneePointBlueRange(nMinMax);
         }
 
         /// <summary>
