@@ -43,125 +43,105 @@ namespace AxXElvimexCamLib
         {
             // A new, empty EventArgs is made on each call, so no argument object is shared between
             // notifications.
-            System.EventArgs e = new System.EventArgs();
             // The sender is the hosting control, not this sink. Handlers can therefore cast sender
             // to AxXElvimexCam and query the new setting. The same rule holds for every forwarding
             // method below.
-            parent.RaiseOnIMG2AWBAreaChanged(parent, e);
+            parent.RaiseOnIMG2AWBAreaChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2SetupLevelGreenChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2SetupLevelGreenChanged(parent, e);
+            parent.RaiseOnIMG2SetupLevelGreenChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2SetupLevelRedChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2SetupLevelRedChanged(parent, e);
+            parent.RaiseOnIMG2SetupLevelRedChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2SetupLevelBlueChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2SetupLevelBlueChanged(parent, e);
+            parent.RaiseOnIMG2SetupLevelBlueChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2SetupLevelYChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2SetupLevelYChanged(parent, e);
+            parent.RaiseOnIMG2SetupLevelYChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2AGCSelectChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2AGCSelectChanged(parent, e);
+            parent.RaiseOnIMG2AGCSelectChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2AGCReferenceChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2AGCReferenceChanged(parent, e);
+            parent.RaiseOnIMG2AGCReferenceChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2KneeModeChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2KneeModeChanged(parent, e);
+            parent.RaiseOnIMG2KneeModeChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2KneeSlopeGreenChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2KneeSlopeGreenChanged(parent, e);
+            parent.RaiseOnIMG2KneeSlopeGreenChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2KneeSlopeRedChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2KneeSlopeRedChanged(parent, e);
+            parent.RaiseOnIMG2KneeSlopeRedChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2KneeSlopeBlueChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2KneeSlopeBlueChanged(parent, e);
+            parent.RaiseOnIMG2KneeSlopeBlueChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2KneeSlopeYChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2KneeSlopeYChanged(parent, e);
+            parent.RaiseOnIMG2KneeSlopeYChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2KneePointGreenChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2KneePointGreenChanged(parent, e);
+            parent.RaiseOnIMG2KneePointGreenChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2KneePointRedChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2KneePointRedChanged(parent, e);
+            parent.RaiseOnIMG2KneePointRedChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2KneePointBlueChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2KneePointBlueChanged(parent, e);
+            parent.RaiseOnIMG2KneePointBlueChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2KneePointYChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2KneePointYChanged(parent, e);
+            parent.RaiseOnIMG2KneePointYChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2ShadingCorrectionModeChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2ShadingCorrectionModeChanged(parent, e);
+            parent.RaiseOnIMG2ShadingCorrectionModeChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2ProcessBypassChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2ProcessBypassChanged(parent, e);
+            parent.RaiseOnIMG2ProcessBypassChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2RCTFVALTypeChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2RCTFVALTypeChanged(parent, e);
+            parent.RaiseOnIMG2RCTFVALTypeChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2CenterMarkerChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2CenterMarkerChanged(parent, e);
+            parent.RaiseOnIMG2CenterMarkerChanged(parent, new System.EventArgs());
         }
 
         /// <summary>
@@ -171,26 +151,22 @@ namespace AxXElvimexCamLib
         /// </summary>
         public virtual void OnlineStatusChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnlineStatusChanged(parent, e);
+            parent.RaiseOnOnlineStatusChanged(parent, new System.EventArgs());
         }
 
         public virtual void SynchronizationStatusChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnSynchronizationStatusChanged(parent, e);
+            parent.RaiseOnSynchronizationStatusChanged(parent, new System.EventArgs());
         }
 
         public virtual void SendingToCameraStatusChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnSendingToCameraStatusChanged(parent, e);
+            parent.RaiseOnSendingToCameraStatusChanged(parent, new System.EventArgs());
         }
 
         public virtual void ReceivingFromCameraStatusChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnReceivingFromCameraStatusChanged(parent, e);
+            parent.RaiseOnReceivingFromCameraStatusChanged(parent, new System.EventArgs());
         }
 
         /// <summary>
@@ -199,50 +175,42 @@ namespace AxXElvimexCamLib
         /// </summary>
         public virtual void CommPortChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnCommPortChanged(parent, e);
+            parent.RaiseOnCommPortChanged(parent, new System.EventArgs());
         }
 
         public virtual void ModelNameChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnModelNameChanged(parent, e);
+            parent.RaiseOnModelNameChanged(parent, new System.EventArgs());
         }
 
         public virtual void CameraIDChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnCameraIDChanged(parent, e);
+            parent.RaiseOnCameraIDChanged(parent, new System.EventArgs());
         }
 
         public virtual void FirmwareVersionChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnFirmwareVersionChanged(parent, e);
+            parent.RaiseOnFirmwareVersionChanged(parent, new System.EventArgs());
         }
 
         public virtual void FPGAVersionChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnFPGAVersionChanged(parent, e);
+            parent.RaiseOnFPGAVersionChanged(parent, new System.EventArgs());
         }
 
         public virtual void UserIDChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnUserIDChanged(parent, e);
+            parent.RaiseOnUserIDChanged(parent, new System.EventArgs());
         }
 
         public virtual void HighFrameRateChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnHighFrameRateChanged(parent, e);
+            parent.RaiseOnHighFrameRateChanged(parent, new System.EventArgs());
         }
 
         public virtual void ImageSynchronousChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnImageSynchronousChanged(parent, e);
+            parent.RaiseOnImageSynchronousChanged(parent, new System.EventArgs());
         }
 
         /// <summary>
@@ -251,20 +219,17 @@ namespace AxXElvimexCamLib
         /// </summary>
         public virtual void EEPROMAreaChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnEEPROMAreaChanged(parent, e);
+            parent.RaiseOnEEPROMAreaChanged(parent, new System.EventArgs());
         }
 
         public virtual void VBinningChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnVBinningChanged(parent, e);
+            parent.RaiseOnVBinningChanged(parent, new System.EventArgs());
         }
 
         public virtual void AYBAreaChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnAYBAreaChanged(parent, e);
+            parent.RaiseOnAYBAreaChanged(parent, new System.EventArgs());
         }
 
         /// <summary>
@@ -273,290 +238,242 @@ namespace AxXElvimexCamLib
         /// </summary>
         public virtual void IMG1ImagerTypeChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1ImagerTypeChanged(parent, e);
+            parent.RaiseOnIMG1ImagerTypeChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1ShutterModeChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1ShutterModeChanged(parent, e);
+            parent.RaiseOnIMG1ShutterModeChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1ShutterSpeedChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1ShutterSpeedChanged(parent, e);
+            parent.RaiseOnIMG1ShutterSpeedChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1ProgrammableExposureChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1ProgrammableExposureChanged(parent, e);
+            parent.RaiseOnIMG1ProgrammableExposureChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1TriggerModeChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1TriggerModeChanged(parent, e);
+            parent.RaiseOnIMG1TriggerModeChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1SmearlessChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1SmearlessChanged(parent, e);
+            parent.RaiseOnIMG1SmearlessChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1TriggerPolarityChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1TriggerPolarityChanged(parent, e);
+            parent.RaiseOnIMG1TriggerPolarityChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1TriggerInputChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1TriggerInputChanged(parent, e);
+            parent.RaiseOnIMG1TriggerInputChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1ScanningFormatChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1ScanningFormatChanged(parent, e);
+            parent.RaiseOnIMG1ScanningFormatChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1OutputSelectChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1OutputSelectChanged(parent, e);
+            parent.RaiseOnIMG1OutputSelectChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1WhiteBalanceModeChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1WhiteBalanceModeChanged(parent, e);
+            parent.RaiseOnIMG1WhiteBalanceModeChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1GainMasterChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1GainMasterChanged(parent, e);
+            parent.RaiseOnIMG1GainMasterChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1GainRedChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1GainRedChanged(parent, e);
+            parent.RaiseOnIMG1GainRedChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1GainBlueChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1GainBlueChanged(parent, e);
+            parent.RaiseOnIMG1GainBlueChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1AWBAreaChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1AWBAreaChanged(parent, e);
+            parent.RaiseOnIMG1AWBAreaChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1SetupLevelGreenChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1SetupLevelGreenChanged(parent, e);
+            parent.RaiseOnIMG1SetupLevelGreenChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1SetupLevelRedChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1SetupLevelRedChanged(parent, e);
+            parent.RaiseOnIMG1SetupLevelRedChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1SetupLevelBlueChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1SetupLevelBlueChanged(parent, e);
+            parent.RaiseOnIMG1SetupLevelBlueChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1SetupLevelYChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1SetupLevelYChanged(parent, e);
+            parent.RaiseOnIMG1SetupLevelYChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1AGCSelectChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1AGCSelectChanged(parent, e);
+            parent.RaiseOnIMG1AGCSelectChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1AGCReferenceChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1AGCReferenceChanged(parent, e);
+            parent.RaiseOnIMG1AGCReferenceChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1KneeModeChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1KneeModeChanged(parent, e);
+            parent.RaiseOnIMG1KneeModeChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1KneeSlopeGreenChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1KneeSlopeGreenChanged(parent, e);
+            parent.RaiseOnIMG1KneeSlopeGreenChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1KneeSlopeRedChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1KneeSlopeRedChanged(parent, e);
+            parent.RaiseOnIMG1KneeSlopeRedChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1KneeSlopeBlueChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1KneeSlopeBlueChanged(parent, e);
+            parent.RaiseOnIMG1KneeSlopeBlueChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1KneeSlopeYChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1KneeSlopeYChanged(parent, e);
+            parent.RaiseOnIMG1KneeSlopeYChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1KneePointGreenChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1KneePointGreenChanged(parent, e);
+            parent.RaiseOnIMG1KneePointGreenChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1KneePointRedChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1KneePointRedChanged(parent, e);
+            parent.RaiseOnIMG1KneePointRedChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1KneePointBlueChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1KneePointBlueChanged(parent, e);
+            parent.RaiseOnIMG1KneePointBlueChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1KneePointYChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1KneePointYChanged(parent, e);
+            parent.RaiseOnIMG1KneePointYChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1ShadingCorrectionModeChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1ShadingCorrectionModeChanged(parent, e);
+            parent.RaiseOnIMG1ShadingCorrectionModeChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1ProcessBypassChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1ProcessBypassChanged(parent, e);
+            parent.RaiseOnIMG1ProcessBypassChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1RCTFVALTypeChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1RCTFVALTypeChanged(parent, e);
+            parent.RaiseOnIMG1RCTFVALTypeChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG1CenterMarkerChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG1CenterMarkerChanged(parent, e);
+            parent.RaiseOnIMG1CenterMarkerChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2ImagerTypeChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2ImagerTypeChanged(parent, e);
+            parent.RaiseOnIMG2ImagerTypeChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2ShutterModeChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2ShutterModeChanged(parent, e);
+            parent.RaiseOnIMG2ShutterModeChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2ShutterSpeedChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2ShutterSpeedChanged(parent, e);
+            parent.RaiseOnIMG2ShutterSpeedChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2ProgrammableExposureChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2ProgrammableExposureChanged(parent, e);
+            parent.RaiseOnIMG2ProgrammableExposureChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2TriggerModeChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2TriggerModeChanged(parent, e);
+            parent.RaiseOnIMG2TriggerModeChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2SmearlessChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2SmearlessChanged(parent, e);
+            parent.RaiseOnIMG2SmearlessChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2TriggerPolarityChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2TriggerPolarityChanged(parent, e);
+            parent.RaiseOnIMG2TriggerPolarityChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2TriggerInputChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2TriggerInputChanged(parent, e);
+            parent.RaiseOnIMG2TriggerInputChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2ScanningFormatChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2ScanningFormatChanged(parent, e);
+            parent.RaiseOnIMG2ScanningFormatChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2OutputSelectChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2OutputSelectChanged(parent, e);
+            parent.RaiseOnIMG2OutputSelectChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2WhiteBalanceModeChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2WhiteBalanceModeChanged(parent, e);
+            parent.RaiseOnIMG2WhiteBalanceModeChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2GainMasterChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2GainMasterChanged(parent, e);
+            parent.RaiseOnIMG2GainMasterChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2GainRedChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2GainRedChanged(parent, e);
+            parent.RaiseOnIMG2GainRedChanged(parent, new System.EventArgs());
         }
 
         public virtual void IMG2GainBlueChanged()
         {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnIMG2GainBlueChanged(parent, e);
+            parent.RaiseOnIMG2GainBlueChanged(parent, new System.EventArgs());
         }
     }
 
